@@ -23,10 +23,7 @@ namespace Dorlalix.P5.Interop.Forms
     [Guid("ACE446C7-23ED-4036-9FF0-064D455EFE48")]
     [ComVisible(true)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [ComSourceInterfaces(new Type[] {
-        typeof(IComponentEvents)
-    }
-    )]
+    [ComSourceInterfaces(typeof(IComponentEvents))]
     [ClassInterface( ClassInterfaceType.None)]
     public class FileSaveDialogClass : IFileSaveDialog, FileSaveDialog, IComponentEvents_Event
     {
@@ -195,10 +192,7 @@ namespace Dorlalix.P5.Interop.Forms
     [ComVisible(true)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface( ClassInterfaceType.None)]
-    [ComSourceInterfaces(new Type[] {
-        typeof(IComponentEvents)
-    }
-    )]
+    [ComSourceInterfaces(typeof(IComponentEvents))]
     public class FileOpenDialogClass : IFileOpenDialog, FileOpenDialog, IComponentEvents_Event
     {
         // Same DispId rule as in the save dialog: 105 must stay paired with Save across both

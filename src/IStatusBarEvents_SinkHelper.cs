@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Marshalers;
+using Dorlalix.P5.Interop.Marshalers;
 
 #pragma warning disable 1591
 #pragma warning disable 169
