@@ -172,5 +172,7 @@ namespace Dorlalix.P5.Interop.Forms
         [DispId(210)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Update();
+        public virtual extern event IActionItemEvents_OnExecuteEventHandler OnExecute;
+        public virtual extern event IActionItemEvents_OnUpdateEventHandler OnUpdate;
     }
 }

@@ -170,5 +170,7 @@ namespace Dorlalix.P5.Interop.Forms
         [DispId(205)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RemoveAction([MarshalAs(UnmanagedType.Interface), In] ActionItem Action);
+        public virtual extern event IActionListEvents_OnExecuteEventHandler OnExecute;
+        public virtual extern event IActionListEvents_OnUpdateEventHandler OnUpdate;
     }
 }

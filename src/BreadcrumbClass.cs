@@ -241,4 +241,104 @@ public class BreadcrumbClass : IBreadcrumb, Breadcrumb, IBreadcrumbEvents_Event 
 
     [DispId(309)]
     public extern virtual int HitTest([In][MarshalAs(UnmanagedType.Interface)] IPoint Point);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnEnter(IBreadcrumbEvents_OnEnterEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnEnter(IBreadcrumbEvents_OnEnterEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnExit(IBreadcrumbEvents_OnExitEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnExit(IBreadcrumbEvents_OnExitEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnKeyDown(IBreadcrumbEvents_OnKeyDownEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnKeyDown(IBreadcrumbEvents_OnKeyDownEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnKeyPress(IBreadcrumbEvents_OnKeyPressEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnKeyPress(IBreadcrumbEvents_OnKeyPressEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnKeyUp(IBreadcrumbEvents_OnKeyUpEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnKeyUp(IBreadcrumbEvents_OnKeyUpEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnMouseWheel(IBreadcrumbEvents_OnMouseWheelEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnMouseWheel(IBreadcrumbEvents_OnMouseWheelEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnClick(IBreadcrumbEvents_OnClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnClick(IBreadcrumbEvents_OnClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDblClick(IBreadcrumbEvents_OnDblClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDblClick(IBreadcrumbEvents_OnDblClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnMouseDown(IBreadcrumbEvents_OnMouseDownEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnMouseDown(IBreadcrumbEvents_OnMouseDownEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnMouseUp(IBreadcrumbEvents_OnMouseUpEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnMouseUp(IBreadcrumbEvents_OnMouseUpEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnMouseMove(IBreadcrumbEvents_OnMouseMoveEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnMouseMove(IBreadcrumbEvents_OnMouseMoveEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDragDrop(IBreadcrumbEvents_OnDragDropEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDragDrop(IBreadcrumbEvents_OnDragDropEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDragEnter(IBreadcrumbEvents_OnDragEnterEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDragEnter(IBreadcrumbEvents_OnDragEnterEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDragLeave(IBreadcrumbEvents_OnDragLeaveEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDragLeave(IBreadcrumbEvents_OnDragLeaveEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDragOver(IBreadcrumbEvents_OnDragOverEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDragOver(IBreadcrumbEvents_OnDragOverEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnBeginDrag(IBreadcrumbEvents_OnBeginDragEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnBeginDrag(IBreadcrumbEvents_OnBeginDragEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnKeyPreview(IBreadcrumbEvents_OnKeyPreviewEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnKeyPreview(IBreadcrumbEvents_OnKeyPreviewEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnItemClick(IBreadcrumbEvents_OnItemClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnItemClick(IBreadcrumbEvents_OnItemClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnButtonClick(IBreadcrumbEvents_OnButtonClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnButtonClick(IBreadcrumbEvents_OnButtonClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnBeforeAddItem(IBreadcrumbEvents_OnBeforeAddItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnBeforeAddItem(IBreadcrumbEvents_OnBeforeAddItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnAddItem(IBreadcrumbEvents_OnAddItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnAddItem(IBreadcrumbEvents_OnAddItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnBeforeRemoveItem(IBreadcrumbEvents_OnBeforeRemoveItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnBeforeRemoveItem(IBreadcrumbEvents_OnBeforeRemoveItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnRemoveItem(IBreadcrumbEvents_OnRemoveItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnRemoveItem(IBreadcrumbEvents_OnRemoveItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnBeforeMoveItem(IBreadcrumbEvents_OnBeforeMoveItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnBeforeMoveItem(IBreadcrumbEvents_OnBeforeMoveItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnMoveItem(IBreadcrumbEvents_OnMoveItemEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnMoveItem(IBreadcrumbEvents_OnMoveItemEventHandler A_1);
 }

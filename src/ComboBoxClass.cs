@@ -237,6 +237,86 @@ public class ComboBoxClass : IComboBox, ComboBox, IComboBoxEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(313)]
 	public virtual extern void SelectAll();
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnEnter(IComboBoxEvents_OnEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnEnter(IComboBoxEvents_OnEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnExit(IComboBoxEvents_OnExitEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnExit(IComboBoxEvents_OnExitEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyDown(IComboBoxEvents_OnKeyDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyDown(IComboBoxEvents_OnKeyDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPress(IComboBoxEvents_OnKeyPressEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPress(IComboBoxEvents_OnKeyPressEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyUp(IComboBoxEvents_OnKeyUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyUp(IComboBoxEvents_OnKeyUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseWheel(IComboBoxEvents_OnMouseWheelEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseWheel(IComboBoxEvents_OnMouseWheelEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnClick(IComboBoxEvents_OnClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnClick(IComboBoxEvents_OnClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDblClick(IComboBoxEvents_OnDblClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDblClick(IComboBoxEvents_OnDblClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseDown(IComboBoxEvents_OnMouseDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseDown(IComboBoxEvents_OnMouseDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseUp(IComboBoxEvents_OnMouseUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseUp(IComboBoxEvents_OnMouseUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseMove(IComboBoxEvents_OnMouseMoveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseMove(IComboBoxEvents_OnMouseMoveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragDrop(IComboBoxEvents_OnDragDropEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragDrop(IComboBoxEvents_OnDragDropEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragEnter(IComboBoxEvents_OnDragEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragEnter(IComboBoxEvents_OnDragEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragLeave(IComboBoxEvents_OnDragLeaveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragLeave(IComboBoxEvents_OnDragLeaveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragOver(IComboBoxEvents_OnDragOverEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragOver(IComboBoxEvents_OnDragOverEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnBeginDrag(IComboBoxEvents_OnBeginDragEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnBeginDrag(IComboBoxEvents_OnBeginDragEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPreview(IComboBoxEvents_OnKeyPreviewEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPreview(IComboBoxEvents_OnKeyPreviewEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnChange(IComboBoxEvents_OnChangeEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnChange(IComboBoxEvents_OnChangeEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDropDown(IComboBoxEvents_OnDropDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDropDown(IComboBoxEvents_OnDropDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnItemSelect(IComboBoxEvents_OnItemSelectEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnItemSelect(IComboBoxEvents_OnItemSelectEventHandler A_1);
 }
 [Guid("ACE446E5-23ED-4036-9FF0-064D455EFE48")]
 public enum ComboBoxStyle

@@ -197,6 +197,86 @@ namespace Dorlalix.P5.Interop.Forms
         [SpecialName]
         [DispId(134), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool get_IsValidDate([In] DateTime Value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEnter(IDateTimePickerEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEnter(IDateTimePickerEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnExit(IDateTimePickerEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnExit(IDateTimePickerEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyDown(IDateTimePickerEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyDown(IDateTimePickerEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPress(IDateTimePickerEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPress(IDateTimePickerEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyUp(IDateTimePickerEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyUp(IDateTimePickerEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseWheel(IDateTimePickerEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseWheel(IDateTimePickerEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClick(IDateTimePickerEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClick(IDateTimePickerEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDblClick(IDateTimePickerEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDblClick(IDateTimePickerEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseDown(IDateTimePickerEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseDown(IDateTimePickerEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseUp(IDateTimePickerEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseUp(IDateTimePickerEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseMove(IDateTimePickerEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseMove(IDateTimePickerEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragDrop(IDateTimePickerEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragDrop(IDateTimePickerEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragEnter(IDateTimePickerEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragEnter(IDateTimePickerEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragLeave(IDateTimePickerEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragLeave(IDateTimePickerEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragOver(IDateTimePickerEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragOver(IDateTimePickerEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnBeginDrag(IDateTimePickerEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnBeginDrag(IDateTimePickerEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPreview(IDateTimePickerEvents_OnKeyPreviewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPreview(IDateTimePickerEvents_OnKeyPreviewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnChange(IDateTimePickerEvents_OnChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnChange(IDateTimePickerEvents_OnChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnCloseUp(IDateTimePickerEvents_OnCloseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnCloseUp(IDateTimePickerEvents_OnCloseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDropDown(IDateTimePickerEvents_OnDropDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDropDown(IDateTimePickerEvents_OnDropDownEventHandler A_1);
     }
 
     /// <summary>

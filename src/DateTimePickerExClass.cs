@@ -238,5 +238,85 @@ namespace Dorlalix.P5.Interop.Forms
         [TypeLibFunc(0x40)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool get_IsValidDate([In]DateTime Value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnEnter(IDateTimePickerExEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnEnter(IDateTimePickerExEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnExit(IDateTimePickerExEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnExit(IDateTimePickerExEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnKeyDown(IDateTimePickerExEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnKeyDown(IDateTimePickerExEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnKeyPress(IDateTimePickerExEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnKeyPress(IDateTimePickerExEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnKeyUp(IDateTimePickerExEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnKeyUp(IDateTimePickerExEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnMouseWheel(IDateTimePickerExEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnMouseWheel(IDateTimePickerExEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnClick(IDateTimePickerExEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnClick(IDateTimePickerExEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDblClick(IDateTimePickerExEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDblClick(IDateTimePickerExEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnMouseDown(IDateTimePickerExEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnMouseDown(IDateTimePickerExEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnMouseUp(IDateTimePickerExEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnMouseUp(IDateTimePickerExEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnMouseMove(IDateTimePickerExEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnMouseMove(IDateTimePickerExEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDragDrop(IDateTimePickerExEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDragDrop(IDateTimePickerExEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDragEnter(IDateTimePickerExEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDragEnter(IDateTimePickerExEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDragLeave(IDateTimePickerExEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDragLeave(IDateTimePickerExEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDragOver(IDateTimePickerExEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDragOver(IDateTimePickerExEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnBeginDrag(IDateTimePickerExEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnBeginDrag(IDateTimePickerExEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnKeyPreview(IDateTimePickerExEvents_OnKeyPreviewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnKeyPreview(IDateTimePickerExEvents_OnKeyPreviewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnChange(IDateTimePickerExEvents_OnChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnChange(IDateTimePickerExEvents_OnChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnCloseUp(IDateTimePickerExEvents_OnCloseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnCloseUp(IDateTimePickerExEvents_OnCloseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDropDown(IDateTimePickerExEvents_OnDropDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDropDown(IDateTimePickerExEvents_OnDropDownEventHandler A_1);
     }
 }

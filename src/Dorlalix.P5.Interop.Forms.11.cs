@@ -328,6 +328,74 @@ namespace Dorlalix.P5.Interop.Forms {
 		[System.Runtime.InteropServices.DispIdAttribute(268)]
 		[System.Runtime.CompilerServices.SpecialNameAttribute()]
 		public virtual extern bool get_PreTranslateAccel([System.Runtime.InteropServices.In] System.IntPtr hWnd, [System.Runtime.InteropServices.In] int Message, [System.Runtime.InteropServices.In] long wParam, [System.Runtime.InteropServices.In] long lParam);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnEnter(IControlEvents_OnEnterEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnEnter(IControlEvents_OnEnterEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnExit(IControlEvents_OnExitEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnExit(IControlEvents_OnExitEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyDown(IControlEvents_OnKeyDownEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyDown(IControlEvents_OnKeyDownEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPress(IControlEvents_OnKeyPressEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPress(IControlEvents_OnKeyPressEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyUp(IControlEvents_OnKeyUpEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyUp(IControlEvents_OnKeyUpEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseWheel(IControlEvents_OnMouseWheelEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseWheel(IControlEvents_OnMouseWheelEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnClick(IControlEvents_OnClickEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnClick(IControlEvents_OnClickEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDblClick(IControlEvents_OnDblClickEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDblClick(IControlEvents_OnDblClickEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseDown(IControlEvents_OnMouseDownEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseDown(IControlEvents_OnMouseDownEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseUp(IControlEvents_OnMouseUpEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseUp(IControlEvents_OnMouseUpEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseMove(IControlEvents_OnMouseMoveEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseMove(IControlEvents_OnMouseMoveEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragDrop(IControlEvents_OnDragDropEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragDrop(IControlEvents_OnDragDropEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragEnter(IControlEvents_OnDragEnterEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragEnter(IControlEvents_OnDragEnterEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragLeave(IControlEvents_OnDragLeaveEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragLeave(IControlEvents_OnDragLeaveEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragOver(IControlEvents_OnDragOverEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragOver(IControlEvents_OnDragOverEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnBeginDrag(IControlEvents_OnBeginDragEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnBeginDrag(IControlEvents_OnBeginDragEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
 	}
 
 	[System.Runtime.InteropServices.ComImportAttribute()]
@@ -505,6 +573,14 @@ namespace Dorlalix.P5.Interop.Forms {
 		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[System.Runtime.InteropServices.DispIdAttribute(306)]
 		public virtual extern void ClosePopupMenu();
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnPopup(IPopupMenuEvents_OnPopupEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnPopup(IPopupMenuEvents_OnPopupEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnClose(IPopupMenuEvents_OnCloseEventHandler A_1);
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnClose(IPopupMenuEvents_OnCloseEventHandler A_1);
 	}
 
 	[System.Runtime.InteropServices.ComImportAttribute()]

@@ -428,6 +428,74 @@ namespace Dorlalix.P5.Interop.Forms
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void UnDock();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnEnter(IStatusBarEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnEnter(IStatusBarEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnExit(IStatusBarEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnExit(IStatusBarEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyDown(IStatusBarEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyDown(IStatusBarEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPress(IStatusBarEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPress(IStatusBarEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyUp(IStatusBarEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyUp(IStatusBarEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseWheel(IStatusBarEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseWheel(IStatusBarEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnClick(IStatusBarEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnClick(IStatusBarEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDblClick(IStatusBarEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDblClick(IStatusBarEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseDown(IStatusBarEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseDown(IStatusBarEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseUp(IStatusBarEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseUp(IStatusBarEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseMove(IStatusBarEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseMove(IStatusBarEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragDrop(IStatusBarEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragDrop(IStatusBarEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragEnter(IStatusBarEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragEnter(IStatusBarEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragLeave(IStatusBarEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragLeave(IStatusBarEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragOver(IStatusBarEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragOver(IStatusBarEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnBeginDrag(IStatusBarEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnBeginDrag(IStatusBarEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPreview(IStatusBarEvents_OnKeyPreviewEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPreview(IStatusBarEvents_OnKeyPreviewEventHandler A_1);
 	}
 
 	/// <summary>

@@ -132,7 +132,7 @@ namespace Dorlalix.P5.Interop.Forms {
         /// the field once per check, so if another thread clears the field between the test and the
         /// call, the call can still fail.
         /// </summary>
-        public void OnEnter(object A_1, System.EventArgs A_2) {
+        public void OnEnter(object A_1, EventArgs A_2) {
             if ((this.m_OnEnterDelegate != null)) {
                 this.m_OnEnterDelegate(A_1, A_2);
                 // The early return adds no behaviour, since the method ends right after it, so
@@ -141,7 +141,7 @@ namespace Dorlalix.P5.Interop.Forms {
             }
         }
         
-        public void OnExit(object A_1, System.EventArgs A_2) {
+        public void OnExit(object A_1, EventArgs A_2) {
             if ((this.m_OnExitDelegate != null)) {
                 this.m_OnExitDelegate(A_1, A_2);
                 return;
@@ -222,7 +222,7 @@ namespace Dorlalix.P5.Interop.Forms {
         
         /// <summary>
         /// Drag drop, enter and over pass DragEventArgs through to the handler, and drag leave
-        /// passes only System.EventArgs. The argument object reaches the handler unchanged, so any
+        /// passes only EventArgs. The argument object reaches the handler unchanged, so any
         /// value the handler sets on it is what the event source sees afterwards.
         /// </summary>
         public void OnDragDrop(object A_1, Dorlalix.P5.Interop.Forms.DragEventArgs A_2) {
@@ -239,7 +239,7 @@ namespace Dorlalix.P5.Interop.Forms {
             }
         }
         
-        public void OnDragLeave(object A_1, System.EventArgs A_2) {
+        public void OnDragLeave(object A_1, EventArgs A_2) {
             if ((this.m_OnDragLeaveDelegate != null)) {
                 this.m_OnDragLeaveDelegate(A_1, A_2);
                 return;
@@ -271,28 +271,28 @@ namespace Dorlalix.P5.Interop.Forms {
             }
         }
         
-        public void OnCreate(object A_1, System.EventArgs A_2) {
+        public void OnCreate(object A_1, EventArgs A_2) {
             if ((this.m_OnCreateDelegate != null)) {
                 this.m_OnCreateDelegate(A_1, A_2);
                 return;
             }
         }
         
-        public void OnShow(object A_1, System.EventArgs A_2) {
+        public void OnShow(object A_1, EventArgs A_2) {
             if ((this.m_OnShowDelegate != null)) {
                 this.m_OnShowDelegate(A_1, A_2);
                 return;
             }
         }
         
-        public void OnHide(object A_1, System.EventArgs A_2) {
+        public void OnHide(object A_1, EventArgs A_2) {
             if ((this.m_OnHideDelegate != null)) {
                 this.m_OnHideDelegate(A_1, A_2);
                 return;
             }
         }
         
-        public void OnClose(object A_1, System.EventArgs A_2) {
+        public void OnClose(object A_1, EventArgs A_2) {
             if ((this.m_OnCloseDelegate != null)) {
                 this.m_OnCloseDelegate(A_1, A_2);
                 return;
@@ -311,7 +311,7 @@ namespace Dorlalix.P5.Interop.Forms {
             }
         }
         
-        public void OnResize(object A_1, System.EventArgs A_2) {
+        public void OnResize(object A_1, EventArgs A_2) {
             if ((this.m_OnResizeDelegate != null)) {
                 this.m_OnResizeDelegate(A_1, A_2);
                 return;

@@ -147,6 +147,10 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(250)]
         public virtual extern Boolean Execute();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnApply(IFontDialogEvents_OnApplyEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnApply(IFontDialogEvents_OnApplyEventHandler A_1);
     }
 
     /// <summary>

@@ -166,6 +166,8 @@ namespace Dorlalix.P5.Interop.Forms
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RollUp();
+        public virtual extern event IDropFormEvents_OnDropDownEventHandler OnDropDown;
+        public virtual extern event IDropFormEvents_OnRollUpEventHandler OnRollUp;
     }
 }
 #pragma warning restore 1591

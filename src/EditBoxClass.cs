@@ -298,6 +298,78 @@ namespace Dorlalix.P5.Interop.Forms
         [System.Runtime.InteropServices.DispIdAttribute(317)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Undo();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEnter(ICustomEditEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEnter(ICustomEditEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnExit(ICustomEditEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnExit(ICustomEditEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyDown(ICustomEditEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyDown(ICustomEditEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPress(ICustomEditEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPress(ICustomEditEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyUp(ICustomEditEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyUp(ICustomEditEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseWheel(ICustomEditEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseWheel(ICustomEditEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClick(ICustomEditEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClick(ICustomEditEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDblClick(ICustomEditEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDblClick(ICustomEditEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseDown(ICustomEditEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseDown(ICustomEditEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseUp(ICustomEditEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseUp(ICustomEditEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseMove(ICustomEditEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseMove(ICustomEditEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragDrop(ICustomEditEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragDrop(ICustomEditEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragEnter(ICustomEditEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragEnter(ICustomEditEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragLeave(ICustomEditEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragLeave(ICustomEditEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragOver(ICustomEditEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragOver(ICustomEditEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnBeginDrag(ICustomEditEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnBeginDrag(ICustomEditEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPreview(ICustomEditEvents_OnKeyPreviewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPreview(ICustomEditEvents_OnKeyPreviewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnChange(ICustomEditEvents_OnChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnChange(ICustomEditEvents_OnChangeEventHandler A_1);
     }
 }
 #pragma warning restore 1591

@@ -356,5 +356,85 @@ namespace Dorlalix.P5.Interop.Forms
 		public virtual extern void SaveToStream(
 			[In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(Dorlalix.P5.Interop.Marshalers.ForeIOStreamMarshaler))]
 			System.IO.Stream Stream);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnEnter(IFlashBoxEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnEnter(IFlashBoxEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnExit(IFlashBoxEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnExit(IFlashBoxEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyDown(IFlashBoxEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyDown(IFlashBoxEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPress(IFlashBoxEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPress(IFlashBoxEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyUp(IFlashBoxEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyUp(IFlashBoxEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseWheel(IFlashBoxEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseWheel(IFlashBoxEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnClick(IFlashBoxEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnClick(IFlashBoxEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDblClick(IFlashBoxEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDblClick(IFlashBoxEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseDown(IFlashBoxEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseDown(IFlashBoxEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseUp(IFlashBoxEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseUp(IFlashBoxEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseMove(IFlashBoxEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseMove(IFlashBoxEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragDrop(IFlashBoxEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragDrop(IFlashBoxEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragEnter(IFlashBoxEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragEnter(IFlashBoxEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragLeave(IFlashBoxEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragLeave(IFlashBoxEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragOver(IFlashBoxEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragOver(IFlashBoxEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnBeginDrag(IFlashBoxEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnBeginDrag(IFlashBoxEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPreview(IFlashBoxEvents_OnKeyPreviewEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPreview(IFlashBoxEvents_OnKeyPreviewEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnProgress(IFlashBoxEvents_OnProgressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnProgress(IFlashBoxEvents_OnProgressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnReadyStateChange(IFlashBoxEvents_OnReadyStateChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnReadyStateChange(IFlashBoxEvents_OnReadyStateChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnFSCommand(IFlashBoxEvents_OnFSCommandEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnFSCommand(IFlashBoxEvents_OnFSCommandEventHandler A_1);
 	}
 }

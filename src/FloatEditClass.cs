@@ -305,4 +305,88 @@ public class FloatEditClass : IFloatEdit, FloatEdit, IFloatEditEvents_Event
 	[DispId(317)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void Undo();
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnEnter(IFloatEditEvents_OnEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnEnter(IFloatEditEvents_OnEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnExit(IFloatEditEvents_OnExitEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnExit(IFloatEditEvents_OnExitEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyDown(IFloatEditEvents_OnKeyDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyDown(IFloatEditEvents_OnKeyDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPress(IFloatEditEvents_OnKeyPressEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPress(IFloatEditEvents_OnKeyPressEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyUp(IFloatEditEvents_OnKeyUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyUp(IFloatEditEvents_OnKeyUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseWheel(IFloatEditEvents_OnMouseWheelEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseWheel(IFloatEditEvents_OnMouseWheelEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnClick(IFloatEditEvents_OnClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnClick(IFloatEditEvents_OnClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDblClick(IFloatEditEvents_OnDblClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDblClick(IFloatEditEvents_OnDblClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseDown(IFloatEditEvents_OnMouseDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseDown(IFloatEditEvents_OnMouseDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseUp(IFloatEditEvents_OnMouseUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseUp(IFloatEditEvents_OnMouseUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseMove(IFloatEditEvents_OnMouseMoveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseMove(IFloatEditEvents_OnMouseMoveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragDrop(IFloatEditEvents_OnDragDropEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragDrop(IFloatEditEvents_OnDragDropEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragEnter(IFloatEditEvents_OnDragEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragEnter(IFloatEditEvents_OnDragEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragLeave(IFloatEditEvents_OnDragLeaveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragLeave(IFloatEditEvents_OnDragLeaveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragOver(IFloatEditEvents_OnDragOverEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragOver(IFloatEditEvents_OnDragOverEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnBeginDrag(IFloatEditEvents_OnBeginDragEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnBeginDrag(IFloatEditEvents_OnBeginDragEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPreview(IFloatEditEvents_OnKeyPreviewEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPreview(IFloatEditEvents_OnKeyPreviewEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnChange(IFloatEditEvents_OnChangeEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnChange(IFloatEditEvents_OnChangeEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnSpinUp(IFloatEditEvents_OnSpinUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnSpinUp(IFloatEditEvents_OnSpinUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnSpinDown(IFloatEditEvents_OnSpinDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnSpinDown(IFloatEditEvents_OnSpinDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnValueChange(IFloatEditEvents_OnValueChangeEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnValueChange(IFloatEditEvents_OnValueChangeEventHandler A_1);
 }

@@ -445,5 +445,113 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(357)]
         public virtual extern void EndUpdate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEnter(IFormEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEnter(IFormEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnExit(IFormEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnExit(IFormEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyDown(IFormEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyDown(IFormEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPress(IFormEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPress(IFormEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyUp(IFormEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyUp(IFormEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseWheel(IFormEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseWheel(IFormEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClick(IFormEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClick(IFormEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDblClick(IFormEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDblClick(IFormEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseDown(IFormEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseDown(IFormEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseUp(IFormEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseUp(IFormEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseMove(IFormEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseMove(IFormEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragDrop(IFormEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragDrop(IFormEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragEnter(IFormEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragEnter(IFormEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragLeave(IFormEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragLeave(IFormEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragOver(IFormEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragOver(IFormEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnBeginDrag(IFormEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnBeginDrag(IFormEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPreview(IFormEvents_OnKeyPreviewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPreview(IFormEvents_OnKeyPreviewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnCreate(IFormEvents_OnCreateEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnCreate(IFormEvents_OnCreateEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnShow(IFormEvents_OnShowEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnShow(IFormEvents_OnShowEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnHide(IFormEvents_OnHideEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnHide(IFormEvents_OnHideEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClose(IFormEvents_OnCloseEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClose(IFormEvents_OnCloseEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnCloseQuery(IFormEvents_OnCloseQueryEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnCloseQuery(IFormEvents_OnCloseQueryEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnResize(IFormEvents_OnResizeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnResize(IFormEvents_OnResizeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnCommand(IFormEvents_OnCommandEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnCommand(IFormEvents_OnCommandEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnHelp(IFormEvents_OnHelpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnHelp(IFormEvents_OnHelpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMDIActivate(IFormEvents_OnMDIActivateEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMDIActivate(IFormEvents_OnMDIActivateEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMDIClose(IFormEvents_OnMDICloseEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMDIClose(IFormEvents_OnMDICloseEventHandler A_1);
     }
 }

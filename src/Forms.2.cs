@@ -388,6 +388,82 @@ namespace Dorlalix.P5.Interop.Forms
 		[ DispId( 268 ) ]
 		public virtual extern bool get_PreTranslateAccel ( [ In ] IntPtr hWnd , [ In ] int Message , [ In ] long wParam , [ In ] long lParam ) ;
 
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnBeginDrag(ISplitterEvents_OnBeginDragEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnBeginDrag(ISplitterEvents_OnBeginDragEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnCanResize(ISplitterEvents_OnCanResizeEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnCanResize(ISplitterEvents_OnCanResizeEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnClick(ISplitterEvents_OnClickEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnClick(ISplitterEvents_OnClickEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnDblClick(ISplitterEvents_OnDblClickEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnDblClick(ISplitterEvents_OnDblClickEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnDragDrop(ISplitterEvents_OnDragDropEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnDragDrop(ISplitterEvents_OnDragDropEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnDragEnter(ISplitterEvents_OnDragEnterEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnDragEnter(ISplitterEvents_OnDragEnterEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnDragLeave(ISplitterEvents_OnDragLeaveEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnDragLeave(ISplitterEvents_OnDragLeaveEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnDragOver(ISplitterEvents_OnDragOverEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnDragOver(ISplitterEvents_OnDragOverEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnEnter(ISplitterEvents_OnEnterEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnEnter(ISplitterEvents_OnEnterEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnExit(ISplitterEvents_OnExitEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnExit(ISplitterEvents_OnExitEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnKeyDown(ISplitterEvents_OnKeyDownEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnKeyDown(ISplitterEvents_OnKeyDownEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnKeyPreview(ISplitterEvents_OnKeyPreviewEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnKeyPreview(ISplitterEvents_OnKeyPreviewEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnKeyPress(ISplitterEvents_OnKeyPressEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnKeyPress(ISplitterEvents_OnKeyPressEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnKeyUp(ISplitterEvents_OnKeyUpEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnKeyUp(ISplitterEvents_OnKeyUpEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnMouseDown(ISplitterEvents_OnMouseDownEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnMouseDown(ISplitterEvents_OnMouseDownEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnMouseMove(ISplitterEvents_OnMouseMoveEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnMouseMove(ISplitterEvents_OnMouseMoveEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnMouseUp(ISplitterEvents_OnMouseUpEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnMouseUp(ISplitterEvents_OnMouseUpEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnMouseWheel(ISplitterEvents_OnMouseWheelEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnMouseWheel(ISplitterEvents_OnMouseWheelEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void add_OnMoved(ISplitterEvents_OnMovedEventHandler A_1);
+		[ MethodImpl( MethodImplOptions.InternalCall ) ]
+		public virtual extern void remove_OnMoved(ISplitterEvents_OnMovedEventHandler A_1);
 	}
 
 	///<summary>

@@ -134,6 +134,10 @@ namespace Dorlalix.P5.Interop.Forms {
 		public virtual extern void OnBeforeFree();
 
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnTimer(ITimerEvents_OnTimerEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnTimer(ITimerEvents_OnTimerEventHandler A_1);
 	}
 
 	/// <summary>
@@ -250,5 +254,9 @@ namespace Dorlalix.P5.Interop.Forms {
 		public virtual extern void Click();
 
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnClick(IToolbarButtonEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnClick(IToolbarButtonEvents_OnClickEventHandler A_1);
 	}
 }

@@ -68,7 +68,7 @@ namespace Dorlalix.P5.Interop.Forms
         /// stored delegate, or do nothing when none is set. An exception thrown by a handler
         /// propagates back to the control that raised the event.
         /// </summary>
-        public void OnEnter(object A_1, System.EventArgs A_2)
+        public void OnEnter(object A_1, EventArgs A_2)
         {
             // The field is read twice, so a handler removed on another thread between the test and
             // the call could still leave a null here; copy to a local first if the fields can
@@ -77,7 +77,7 @@ namespace Dorlalix.P5.Interop.Forms
                 m_OnEnterDelegate(A_1, A_2);
         }
 
-        public void OnExit(object A_1, System.EventArgs A_2)
+        public void OnExit(object A_1, EventArgs A_2)
         {
             if (m_OnExitDelegate != null)
                 m_OnExitDelegate(A_1, A_2);
@@ -161,7 +161,7 @@ namespace Dorlalix.P5.Interop.Forms
         /// DragLeave carries plain EventArgs, unlike the other drag events, which get
         /// DragEventArgs.
         /// </summary>
-        public void OnDragLeave(object A_1, System.EventArgs A_2)
+        public void OnDragLeave(object A_1, EventArgs A_2)
         {
             if (m_OnDragLeaveDelegate != null)
                 m_OnDragLeaveDelegate(A_1, A_2);

@@ -100,7 +100,7 @@ namespace Dorlalix.P5.Interop.Forms
         /// Every callback follows one pattern: invoke the matching delegate only if it is non-null,
         /// then return. The COM source always gets a normal return, even with no subscriber.
         /// </summary>
-        public void OnEnter(object A_1, System.EventArgs A_2)
+        public void OnEnter(object A_1, EventArgs A_2)
         {
             // The field is read twice, once for the test and once for the call. If another thread
             // clears it between the two reads, the call will throw a NullReferenceException.
@@ -109,7 +109,7 @@ namespace Dorlalix.P5.Interop.Forms
             return;
         }
 
-        public void OnExit(object A_1, System.EventArgs A_2)
+        public void OnExit(object A_1, EventArgs A_2)
         {
             if (m_OnExitDelegate != null)
                 m_OnExitDelegate(A_1, A_2);
@@ -201,7 +201,7 @@ namespace Dorlalix.P5.Interop.Forms
             return;
         }
 
-        public void OnDragLeave(object A_1, System.EventArgs A_2)
+        public void OnDragLeave(object A_1, EventArgs A_2)
         {
             if (m_OnDragLeaveDelegate != null)
                 m_OnDragLeaveDelegate(A_1, A_2);

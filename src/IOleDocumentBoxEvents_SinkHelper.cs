@@ -68,7 +68,7 @@ public sealed class IOleDocumentBoxEvents_SinkHelper : IOleDocumentBoxEvents {
 	/// Reads the field once for the null check and again for the call, so a handler removed on
 	/// another thread in between can cause a null invocation.
 	/// </summary>
-	public void OnEnter(object A_1, System.EventArgs A_2) {
+	public void OnEnter(object A_1, EventArgs A_2) {
 		if (this.m_OnEnterDelegate != null) {
 			this.m_OnEnterDelegate(A_1, A_2);
 			return;
@@ -76,7 +76,7 @@ public sealed class IOleDocumentBoxEvents_SinkHelper : IOleDocumentBoxEvents {
 		return;
 	}
 
-	public void OnExit(object A_1, System.EventArgs A_2) {
+	public void OnExit(object A_1, EventArgs A_2) {
 		if (this.m_OnExitDelegate != null) {
 			this.m_OnExitDelegate(A_1, A_2);
 			return;
@@ -179,7 +179,7 @@ public sealed class IOleDocumentBoxEvents_SinkHelper : IOleDocumentBoxEvents {
 	/// <summary>
 	/// Drag leave carries plain EventArgs and no drag data, unlike the other drag events.
 	/// </summary>
-	public void OnDragLeave(object A_1, System.EventArgs A_2) {
+	public void OnDragLeave(object A_1, EventArgs A_2) {
 		if (this.m_OnDragLeaveDelegate != null) {
 			this.m_OnDragLeaveDelegate(A_1, A_2);
 			return;

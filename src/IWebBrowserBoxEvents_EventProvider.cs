@@ -1357,5 +1357,31 @@ namespace Dorlalix.P5.Interop.Forms
 			// collector does not run it a second time.
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Detaches every sink still advised and releases the connection point, under the same lock
+		/// as add and remove. Nothing is done when no point is held.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (null != m_ConnectionPoint)
+				{
+					foreach (IWebBrowserBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
 	}
 }

@@ -46,6 +46,32 @@ namespace Dorlalix.P5.Interop.Forms
         }
 
         /// <summary>
+        /// Detaches every sink still advised and releases the connection point, under the same lock
+        /// as add and remove. Nothing is done when no point is held.
+        /// </summary>
+        ~IWizardEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_ConnectionPoint)
+                {
+                    foreach (IWizardEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
         /// Looks up the connection point for the wizard's event interface and starts an empty
         /// helper list. Callers hold the lock on this instance and call it only while
         /// m_ConnectionPoint is null.

@@ -295,4 +295,25 @@ public class IntegerEditClass : IIntegerEdit, IntegerEdit, IIntegerEditEvents_Ev
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(317)]
     public extern virtual void Undo();
+    public virtual extern event IIntegerEditEvents_OnEnterEventHandler OnEnter;
+    public virtual extern event IIntegerEditEvents_OnExitEventHandler OnExit;
+    public virtual extern event IIntegerEditEvents_OnKeyDownEventHandler OnKeyDown;
+    public virtual extern event IIntegerEditEvents_OnKeyPressEventHandler OnKeyPress;
+    public virtual extern event IIntegerEditEvents_OnKeyUpEventHandler OnKeyUp;
+    public virtual extern event IIntegerEditEvents_OnMouseWheelEventHandler OnMouseWheel;
+    public virtual extern event IIntegerEditEvents_OnClickEventHandler OnClick;
+    public virtual extern event IIntegerEditEvents_OnDblClickEventHandler OnDblClick;
+    public virtual extern event IIntegerEditEvents_OnMouseDownEventHandler OnMouseDown;
+    public virtual extern event IIntegerEditEvents_OnMouseUpEventHandler OnMouseUp;
+    public virtual extern event IIntegerEditEvents_OnMouseMoveEventHandler OnMouseMove;
+    public virtual extern event IIntegerEditEvents_OnDragDropEventHandler OnDragDrop;
+    public virtual extern event IIntegerEditEvents_OnDragEnterEventHandler OnDragEnter;
+    public virtual extern event IIntegerEditEvents_OnDragLeaveEventHandler OnDragLeave;
+    public virtual extern event IIntegerEditEvents_OnDragOverEventHandler OnDragOver;
+    public virtual extern event IIntegerEditEvents_OnBeginDragEventHandler OnBeginDrag;
+    public virtual extern event IIntegerEditEvents_OnKeyPreviewEventHandler OnKeyPreview;
+    public virtual extern event IIntegerEditEvents_OnChangeEventHandler OnChange;
+    public virtual extern event IIntegerEditEvents_OnSpinUpEventHandler OnSpinUp;
+    public virtual extern event IIntegerEditEvents_OnSpinDownEventHandler OnSpinDown;
+    public virtual extern event IIntegerEditEvents_OnValueChangeEventHandler OnValueChange;
 }

@@ -309,5 +309,73 @@ namespace Dorlalix.P5.Interop.Forms
         public virtual extern void LoadImageFromStdStream(
             [In] [MarshalAs(UnmanagedType.CustomMarshaler,
                 MarshalTypeRef = typeof(ForeIStreamMarshaler))] Stream Stream);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEnter(IImageBoxEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEnter(IImageBoxEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnExit(IImageBoxEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnExit(IImageBoxEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyDown(IImageBoxEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyDown(IImageBoxEvents_OnKeyDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPress(IImageBoxEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPress(IImageBoxEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyUp(IImageBoxEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyUp(IImageBoxEvents_OnKeyUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseWheel(IImageBoxEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseWheel(IImageBoxEvents_OnMouseWheelEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClick(IImageBoxEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClick(IImageBoxEvents_OnClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDblClick(IImageBoxEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDblClick(IImageBoxEvents_OnDblClickEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseDown(IImageBoxEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseDown(IImageBoxEvents_OnMouseDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseUp(IImageBoxEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseUp(IImageBoxEvents_OnMouseUpEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseMove(IImageBoxEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseMove(IImageBoxEvents_OnMouseMoveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragDrop(IImageBoxEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragDrop(IImageBoxEvents_OnDragDropEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragEnter(IImageBoxEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragEnter(IImageBoxEvents_OnDragEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragLeave(IImageBoxEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragLeave(IImageBoxEvents_OnDragLeaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDragOver(IImageBoxEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDragOver(IImageBoxEvents_OnDragOverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnBeginDrag(IImageBoxEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnBeginDrag(IImageBoxEvents_OnBeginDragEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPreview(IImageBoxEvents_OnKeyPreviewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPreview(IImageBoxEvents_OnKeyPreviewEventHandler A_1);
     }
 }

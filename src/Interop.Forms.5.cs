@@ -205,6 +205,78 @@ namespace Dorlalix.P5.Interop.Forms
 		[SpecialName]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern public virtual bool get_IsValidDate([In] DateTime Value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnEnter(IMonthCalendarEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnEnter(IMonthCalendarEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnExit(IMonthCalendarEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnExit(IMonthCalendarEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyDown(IMonthCalendarEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyDown(IMonthCalendarEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPress(IMonthCalendarEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPress(IMonthCalendarEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyUp(IMonthCalendarEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyUp(IMonthCalendarEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseWheel(IMonthCalendarEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseWheel(IMonthCalendarEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnClick(IMonthCalendarEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnClick(IMonthCalendarEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDblClick(IMonthCalendarEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDblClick(IMonthCalendarEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseDown(IMonthCalendarEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseDown(IMonthCalendarEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseUp(IMonthCalendarEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseUp(IMonthCalendarEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseMove(IMonthCalendarEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseMove(IMonthCalendarEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragDrop(IMonthCalendarEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragDrop(IMonthCalendarEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragEnter(IMonthCalendarEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragEnter(IMonthCalendarEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragLeave(IMonthCalendarEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragLeave(IMonthCalendarEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragOver(IMonthCalendarEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragOver(IMonthCalendarEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnBeginDrag(IMonthCalendarEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnBeginDrag(IMonthCalendarEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPreview(IMonthCalendarEvents_OnKeyPreviewEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPreview(IMonthCalendarEvents_OnKeyPreviewEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnChange(IMonthCalendarEvents_OnChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnChange(IMonthCalendarEvents_OnChangeEventHandler A_1);
 	}
 
 	/// <summary>

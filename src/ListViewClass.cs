@@ -315,5 +315,129 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(71)]
 		public virtual extern void AdjustWidth([In] int Column);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnEnter(IListViewEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnEnter(IListViewEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnExit(IListViewEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnExit(IListViewEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnKeyDown(IListViewEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnKeyDown(IListViewEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnKeyPress(IListViewEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnKeyPress(IListViewEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnKeyUp(IListViewEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnKeyUp(IListViewEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnMouseWheel(IListViewEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnMouseWheel(IListViewEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnClick(IListViewEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnClick(IListViewEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDblClick(IListViewEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDblClick(IListViewEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnMouseDown(IListViewEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnMouseDown(IListViewEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnMouseUp(IListViewEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnMouseUp(IListViewEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnMouseMove(IListViewEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnMouseMove(IListViewEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDragDrop(IListViewEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDragDrop(IListViewEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDragEnter(IListViewEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDragEnter(IListViewEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDragLeave(IListViewEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDragLeave(IListViewEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDragOver(IListViewEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDragOver(IListViewEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeginDrag(IListViewEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeginDrag(IListViewEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnKeyPreview(IListViewEvents_OnKeyPreviewEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnKeyPreview(IListViewEvents_OnKeyPreviewEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnColumnClick(IListViewEvents_OnColumnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnColumnClick(IListViewEvents_OnColumnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnDeletion(IListViewEvents_OnDeletionEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnDeletion(IListViewEvents_OnDeletionEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnEditing(IListViewEvents_OnEditingEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnEditing(IListViewEvents_OnEditingEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnEdited(IListViewEvents_OnEditedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnEdited(IListViewEvents_OnEditedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnFocusChange(IListViewEvents_OnFocusChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnFocusChange(IListViewEvents_OnFocusChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnInsert(IListViewEvents_OnInsertEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnInsert(IListViewEvents_OnInsertEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnSelectItem(IListViewEvents_OnSelectItemEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnSelectItem(IListViewEvents_OnSelectItemEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnHover(IListViewEvents_OnHoverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnHover(IListViewEvents_OnHoverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnGetHint(IListViewEvents_OnGetHintEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnGetHint(IListViewEvents_OnGetHintEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnChecking(IListViewEvents_OnCheckingEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnChecking(IListViewEvents_OnCheckingEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnChecked(IListViewEvents_OnCheckedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnChecked(IListViewEvents_OnCheckedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnCompareItems(IListViewEvents_OnCompareItemsEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnCompareItems(IListViewEvents_OnCompareItemsEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnFocusChanging(IListViewEvents_OnFocusChangingEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnFocusChanging(IListViewEvents_OnFocusChangingEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnSelectingItem(IListViewEvents_OnSelectingItemEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnSelectingItem(IListViewEvents_OnSelectingItemEventHandler A_1);
 	}
 }

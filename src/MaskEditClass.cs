@@ -320,4 +320,76 @@ public class MaskEditClass : IMaskEdit, MaskEdit, IMaskEditEvents_Event {
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[System.Runtime.InteropServices.DispId(317)]
 	public virtual extern void Undo();
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnEnter(IMaskEditEvents_OnEnterEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnEnter(IMaskEditEvents_OnEnterEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnExit(IMaskEditEvents_OnExitEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnExit(IMaskEditEvents_OnExitEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyDown(IMaskEditEvents_OnKeyDownEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyDown(IMaskEditEvents_OnKeyDownEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPress(IMaskEditEvents_OnKeyPressEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPress(IMaskEditEvents_OnKeyPressEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyUp(IMaskEditEvents_OnKeyUpEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyUp(IMaskEditEvents_OnKeyUpEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseWheel(IMaskEditEvents_OnMouseWheelEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseWheel(IMaskEditEvents_OnMouseWheelEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnClick(IMaskEditEvents_OnClickEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnClick(IMaskEditEvents_OnClickEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDblClick(IMaskEditEvents_OnDblClickEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDblClick(IMaskEditEvents_OnDblClickEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseDown(IMaskEditEvents_OnMouseDownEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseDown(IMaskEditEvents_OnMouseDownEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseUp(IMaskEditEvents_OnMouseUpEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseUp(IMaskEditEvents_OnMouseUpEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseMove(IMaskEditEvents_OnMouseMoveEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseMove(IMaskEditEvents_OnMouseMoveEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragDrop(IMaskEditEvents_OnDragDropEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragDrop(IMaskEditEvents_OnDragDropEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragEnter(IMaskEditEvents_OnDragEnterEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragEnter(IMaskEditEvents_OnDragEnterEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragLeave(IMaskEditEvents_OnDragLeaveEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragLeave(IMaskEditEvents_OnDragLeaveEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragOver(IMaskEditEvents_OnDragOverEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragOver(IMaskEditEvents_OnDragOverEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnBeginDrag(IMaskEditEvents_OnBeginDragEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnBeginDrag(IMaskEditEvents_OnBeginDragEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPreview(IMaskEditEvents_OnKeyPreviewEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPreview(IMaskEditEvents_OnKeyPreviewEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnChange(IMaskEditEvents_OnChangeEventHandler A_1);
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnChange(IMaskEditEvents_OnChangeEventHandler A_1);
 }

@@ -278,4 +278,76 @@ public class OleDocumentBoxClass : IOleDocumentBox, OleDocumentBox, IOleDocument
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(303)]
     public virtual extern void DestroyObject();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnEnter(IOleDocumentBoxEvents_OnEnterEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnEnter(IOleDocumentBoxEvents_OnEnterEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnExit(IOleDocumentBoxEvents_OnExitEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnExit(IOleDocumentBoxEvents_OnExitEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnKeyDown(IOleDocumentBoxEvents_OnKeyDownEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnKeyDown(IOleDocumentBoxEvents_OnKeyDownEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnKeyPress(IOleDocumentBoxEvents_OnKeyPressEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnKeyPress(IOleDocumentBoxEvents_OnKeyPressEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnKeyUp(IOleDocumentBoxEvents_OnKeyUpEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnKeyUp(IOleDocumentBoxEvents_OnKeyUpEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnMouseWheel(IOleDocumentBoxEvents_OnMouseWheelEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnMouseWheel(IOleDocumentBoxEvents_OnMouseWheelEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnClick(IOleDocumentBoxEvents_OnClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnClick(IOleDocumentBoxEvents_OnClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDblClick(IOleDocumentBoxEvents_OnDblClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDblClick(IOleDocumentBoxEvents_OnDblClickEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnMouseDown(IOleDocumentBoxEvents_OnMouseDownEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnMouseDown(IOleDocumentBoxEvents_OnMouseDownEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnMouseUp(IOleDocumentBoxEvents_OnMouseUpEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnMouseUp(IOleDocumentBoxEvents_OnMouseUpEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnMouseMove(IOleDocumentBoxEvents_OnMouseMoveEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnMouseMove(IOleDocumentBoxEvents_OnMouseMoveEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDragDrop(IOleDocumentBoxEvents_OnDragDropEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDragDrop(IOleDocumentBoxEvents_OnDragDropEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDragEnter(IOleDocumentBoxEvents_OnDragEnterEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDragEnter(IOleDocumentBoxEvents_OnDragEnterEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDragLeave(IOleDocumentBoxEvents_OnDragLeaveEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDragLeave(IOleDocumentBoxEvents_OnDragLeaveEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDragOver(IOleDocumentBoxEvents_OnDragOverEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDragOver(IOleDocumentBoxEvents_OnDragOverEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnBeginDrag(IOleDocumentBoxEvents_OnBeginDragEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnBeginDrag(IOleDocumentBoxEvents_OnBeginDragEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnKeyPreview(IOleDocumentBoxEvents_OnKeyPreviewEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnKeyPreview(IOleDocumentBoxEvents_OnKeyPreviewEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnOleDocumentEvent(IOleDocumentBoxEvents_OnOleDocumentEventEventHandler A_1);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnOleDocumentEvent(IOleDocumentBoxEvents_OnOleDocumentEventEventHandler A_1);
 }

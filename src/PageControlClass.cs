@@ -256,5 +256,81 @@ namespace Dorlalix.P5.Interop.Forms
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IControl get_ControlByHandle([In] IntPtr Handle);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnEnter(IPageControlEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnEnter(IPageControlEvents_OnEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnExit(IPageControlEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnExit(IPageControlEvents_OnExitEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyDown(IPageControlEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyDown(IPageControlEvents_OnKeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPress(IPageControlEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPress(IPageControlEvents_OnKeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyUp(IPageControlEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyUp(IPageControlEvents_OnKeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseWheel(IPageControlEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseWheel(IPageControlEvents_OnMouseWheelEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnClick(IPageControlEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnClick(IPageControlEvents_OnClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDblClick(IPageControlEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDblClick(IPageControlEvents_OnDblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseDown(IPageControlEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseDown(IPageControlEvents_OnMouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseUp(IPageControlEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseUp(IPageControlEvents_OnMouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnMouseMove(IPageControlEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnMouseMove(IPageControlEvents_OnMouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragDrop(IPageControlEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragDrop(IPageControlEvents_OnDragDropEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragEnter(IPageControlEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragEnter(IPageControlEvents_OnDragEnterEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragLeave(IPageControlEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragLeave(IPageControlEvents_OnDragLeaveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnDragOver(IPageControlEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnDragOver(IPageControlEvents_OnDragOverEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnBeginDrag(IPageControlEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnBeginDrag(IPageControlEvents_OnBeginDragEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnKeyPreview(IPageControlEvents_OnKeyPreviewEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnKeyPreview(IPageControlEvents_OnKeyPreviewEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnChanging(IPageControlEvents_OnChangingEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnChanging(IPageControlEvents_OnChangingEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OnChange(IPageControlEvents_OnChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OnChange(IPageControlEvents_OnChangeEventHandler A_1);
 	}
 }

@@ -143,5 +143,29 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(313)]
         public virtual extern void SelectAll();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnChange(IToolbarComboBoxEvents_OnChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnChange(IToolbarComboBoxEvents_OnChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDropDown(IToolbarComboBoxEvents_OnDropDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDropDown(IToolbarComboBoxEvents_OnDropDownEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnItemSelect(IToolbarComboBoxEvents_OnItemSelectEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnItemSelect(IToolbarComboBoxEvents_OnItemSelectEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPress(IToolbarComboBoxEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPress(IToolbarComboBoxEvents_OnKeyPressEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEnter(IToolbarComboBoxEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEnter(IToolbarComboBoxEvents_OnEnterEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnExit(IToolbarComboBoxEvents_OnExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnExit(IToolbarComboBoxEvents_OnExitEventHandler A_1);
     }
 }

@@ -284,4 +284,44 @@ public class TreeListClass : TreeList, ITreeList, ITreeListEvents_Event
 	[DispId(400)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void ShowFindDialog();
+	public virtual extern event ITreeListEvents_OnGetNodeImageEventHandler OnGetNodeImage;
+	public virtual extern event ITreeListEvents_OnGetNodeStateImageEventHandler OnGetNodeStateImage;
+	public virtual extern event ITreeListEvents_OnCompareItemsEventHandler OnCompareItems;
+	public virtual extern event ITreeListEvents_OnFocusedChangingEventHandler OnFocusedChanging;
+	public virtual extern event ITreeListEvents_OnSelectingEventHandler OnSelecting;
+	public virtual extern event ITreeListEvents_OnSelectedEventHandler OnSelected;
+	public virtual extern event ITreeListEvents_OnUnselectingEventHandler OnUnselecting;
+	public virtual extern event ITreeListEvents_OnUnselectedEventHandler OnUnselected;
+	public virtual extern event ITreeListEvents_OnEnterEventHandler OnEnter;
+	public virtual extern event ITreeListEvents_OnExitEventHandler OnExit;
+	public virtual extern event ITreeListEvents_OnKeyDownEventHandler OnKeyDown;
+	public virtual extern event ITreeListEvents_OnKeyPressEventHandler OnKeyPress;
+	public virtual extern event ITreeListEvents_OnKeyUpEventHandler OnKeyUp;
+	public virtual extern event ITreeListEvents_OnMouseWheelEventHandler OnMouseWheel;
+	public virtual extern event ITreeListEvents_OnClickEventHandler OnClick;
+	public virtual extern event ITreeListEvents_OnDblClickEventHandler OnDblClick;
+	public virtual extern event ITreeListEvents_OnMouseDownEventHandler OnMouseDown;
+	public virtual extern event ITreeListEvents_OnMouseUpEventHandler OnMouseUp;
+	public virtual extern event ITreeListEvents_OnMouseMoveEventHandler OnMouseMove;
+	public virtual extern event ITreeListEvents_OnDragDropEventHandler OnDragDrop;
+	public virtual extern event ITreeListEvents_OnDragEnterEventHandler OnDragEnter;
+	public virtual extern event ITreeListEvents_OnDragLeaveEventHandler OnDragLeave;
+	public virtual extern event ITreeListEvents_OnDragOverEventHandler OnDragOver;
+	public virtual extern event ITreeListEvents_OnBeginDragEventHandler OnBeginDrag;
+	public virtual extern event ITreeListEvents_OnKeyPreviewEventHandler OnKeyPreview;
+	public virtual extern event ITreeListEvents_OnAddedEventHandler OnAdded;
+	public virtual extern event ITreeListEvents_OnDeletingEventHandler OnDeleting;
+	public virtual extern event ITreeListEvents_OnColumnClickEventHandler OnColumnClick;
+	public virtual extern event ITreeListEvents_OnCollapsingEventHandler OnCollapsing;
+	public virtual extern event ITreeListEvents_OnCollapsedEventHandler OnCollapsed;
+	public virtual extern event ITreeListEvents_OnEditingEventHandler OnEditing;
+	public virtual extern event ITreeListEvents_OnEditedEventHandler OnEdited;
+	public virtual extern event ITreeListEvents_OnExpandingEventHandler OnExpanding;
+	public virtual extern event ITreeListEvents_OnExpandedEventHandler OnExpanded;
+	public virtual extern event ITreeListEvents_OnFocusedChangedEventHandler OnFocusedChanged;
+	public virtual extern event ITreeListEvents_OnSelectionChangedEventHandler OnSelectionChanged;
+	public virtual extern event ITreeListEvents_OnHoverEventHandler OnHover;
+	public virtual extern event ITreeListEvents_OnGetHintEventHandler OnGetHint;
+	public virtual extern event ITreeListEvents_OnCheckingEventHandler OnChecking;
+	public virtual extern event ITreeListEvents_OnCheckedEventHandler OnChecked;
 }

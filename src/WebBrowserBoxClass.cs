@@ -288,4 +288,84 @@ public class WebBrowserBoxClass : IWebBrowserBox, WebBrowserBox, IWebBrowserBoxE
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(301)]
 	public virtual extern void Refresh();
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnEnter(IWebBrowserBoxEvents_OnEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnEnter(IWebBrowserBoxEvents_OnEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnExit(IWebBrowserBoxEvents_OnExitEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnExit(IWebBrowserBoxEvents_OnExitEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyDown(IWebBrowserBoxEvents_OnKeyDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyDown(IWebBrowserBoxEvents_OnKeyDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPress(IWebBrowserBoxEvents_OnKeyPressEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPress(IWebBrowserBoxEvents_OnKeyPressEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyUp(IWebBrowserBoxEvents_OnKeyUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyUp(IWebBrowserBoxEvents_OnKeyUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseWheel(IWebBrowserBoxEvents_OnMouseWheelEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseWheel(IWebBrowserBoxEvents_OnMouseWheelEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnClick(IWebBrowserBoxEvents_OnClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnClick(IWebBrowserBoxEvents_OnClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDblClick(IWebBrowserBoxEvents_OnDblClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDblClick(IWebBrowserBoxEvents_OnDblClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseDown(IWebBrowserBoxEvents_OnMouseDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseDown(IWebBrowserBoxEvents_OnMouseDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseUp(IWebBrowserBoxEvents_OnMouseUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseUp(IWebBrowserBoxEvents_OnMouseUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseMove(IWebBrowserBoxEvents_OnMouseMoveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseMove(IWebBrowserBoxEvents_OnMouseMoveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragDrop(IWebBrowserBoxEvents_OnDragDropEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragDrop(IWebBrowserBoxEvents_OnDragDropEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragEnter(IWebBrowserBoxEvents_OnDragEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragEnter(IWebBrowserBoxEvents_OnDragEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragLeave(IWebBrowserBoxEvents_OnDragLeaveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragLeave(IWebBrowserBoxEvents_OnDragLeaveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragOver(IWebBrowserBoxEvents_OnDragOverEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragOver(IWebBrowserBoxEvents_OnDragOverEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnBeginDrag(IWebBrowserBoxEvents_OnBeginDragEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnBeginDrag(IWebBrowserBoxEvents_OnBeginDragEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPreview(IWebBrowserBoxEvents_OnKeyPreviewEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPreview(IWebBrowserBoxEvents_OnKeyPreviewEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnNavigateComplete2(IWebBrowserBoxEvents_OnNavigateComplete2EventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnNavigateComplete2(IWebBrowserBoxEvents_OnNavigateComplete2EventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnBeforeNavigate2(IWebBrowserBoxEvents_OnBeforeNavigate2EventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnBeforeNavigate2(IWebBrowserBoxEvents_OnBeforeNavigate2EventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDocumentComplete(IWebBrowserBoxEvents_OnDocumentCompleteEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDocumentComplete(IWebBrowserBoxEvents_OnDocumentCompleteEventHandler A_1);
 }

@@ -267,4 +267,80 @@ public class WizardClass : IWizard, Wizard, IWizardEvents_Event
 	[TypeLibFunc(1)]
 	[SpecialName]
 	public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnBeginDrag(IWizardEvents_OnBeginDragEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnBeginDrag(IWizardEvents_OnBeginDragEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnCancel(IWizardEvents_OnCancelEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnCancel(IWizardEvents_OnCancelEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnClick(IWizardEvents_OnClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnClick(IWizardEvents_OnClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDblClick(IWizardEvents_OnDblClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDblClick(IWizardEvents_OnDblClickEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragDrop(IWizardEvents_OnDragDropEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragDrop(IWizardEvents_OnDragDropEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragEnter(IWizardEvents_OnDragEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragEnter(IWizardEvents_OnDragEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragLeave(IWizardEvents_OnDragLeaveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragLeave(IWizardEvents_OnDragLeaveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragOver(IWizardEvents_OnDragOverEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragOver(IWizardEvents_OnDragOverEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnEnter(IWizardEvents_OnEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnEnter(IWizardEvents_OnEnterEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnExit(IWizardEvents_OnExitEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnExit(IWizardEvents_OnExitEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnFinish(IWizardEvents_OnFinishEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnFinish(IWizardEvents_OnFinishEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyDown(IWizardEvents_OnKeyDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyDown(IWizardEvents_OnKeyDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPreview(IWizardEvents_OnKeyPreviewEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPreview(IWizardEvents_OnKeyPreviewEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPress(IWizardEvents_OnKeyPressEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPress(IWizardEvents_OnKeyPressEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyUp(IWizardEvents_OnKeyUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyUp(IWizardEvents_OnKeyUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseDown(IWizardEvents_OnMouseDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseDown(IWizardEvents_OnMouseDownEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseMove(IWizardEvents_OnMouseMoveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseMove(IWizardEvents_OnMouseMoveEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseUp(IWizardEvents_OnMouseUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseUp(IWizardEvents_OnMouseUpEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseWheel(IWizardEvents_OnMouseWheelEventHandler A_1);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseWheel(IWizardEvents_OnMouseWheelEventHandler A_1);
 }

@@ -1,0 +1,1422 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Collections;
+using System.Threading;
+
+namespace Dorlalix.P5.Interop.Forms
+{
+	/// <summary>
+	/// Connects .NET handlers to the native object's IBreadcrumbEvents connection point: one sink helper per
+	/// added handler, all advised on one point that is looked up on the first add and released
+	/// with the last remove.
+	/// </summary>
+	internal sealed partial class IBreadcrumbEvents_EventProvider : IBreadcrumbEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+
+		public IBreadcrumbEvents_EventProvider(object A_1)
+		{
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+		}
+
+		/// <summary>
+		/// Looks up the connection point of IBreadcrumbEvents and starts an empty sink list. Called under the
+		/// lock, only when no point is held.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint iConnectionPoint = null;
+			Guid riid /* {ACE44600-23ED-4036-9FF0-064D455EFE48} */ = new Guid(new byte[] { 0, 70, 228, 172, 237, 35, 54, 64, 159, 240, 6, 77, 69, 94, 254, 72 });
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out iConnectionPoint);
+			this.m_ConnectionPoint = iConnectionPoint;
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_OnEnter(IBreadcrumbEvents_OnEnterEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnEnterDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnEnter(IBreadcrumbEvents_OnEnterEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnEnterDelegate && sinkHelper.m_OnEnterDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnExit(IBreadcrumbEvents_OnExitEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnExitDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnExit(IBreadcrumbEvents_OnExitEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnExitDelegate && sinkHelper.m_OnExitDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnKeyDown(IBreadcrumbEvents_OnKeyDownEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnKeyDownDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnKeyDown(IBreadcrumbEvents_OnKeyDownEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnKeyDownDelegate && sinkHelper.m_OnKeyDownDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnKeyPress(IBreadcrumbEvents_OnKeyPressEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnKeyPressDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnKeyPress(IBreadcrumbEvents_OnKeyPressEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnKeyPressDelegate && sinkHelper.m_OnKeyPressDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnKeyUp(IBreadcrumbEvents_OnKeyUpEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnKeyUpDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnKeyUp(IBreadcrumbEvents_OnKeyUpEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnKeyUpDelegate && sinkHelper.m_OnKeyUpDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnMouseWheel(IBreadcrumbEvents_OnMouseWheelEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnMouseWheelDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnMouseWheel(IBreadcrumbEvents_OnMouseWheelEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnMouseWheelDelegate && sinkHelper.m_OnMouseWheelDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnClick(IBreadcrumbEvents_OnClickEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnClickDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnClick(IBreadcrumbEvents_OnClickEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnClickDelegate && sinkHelper.m_OnClickDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnDblClick(IBreadcrumbEvents_OnDblClickEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnDblClickDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnDblClick(IBreadcrumbEvents_OnDblClickEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnDblClickDelegate && sinkHelper.m_OnDblClickDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnMouseDown(IBreadcrumbEvents_OnMouseDownEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnMouseDownDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnMouseDown(IBreadcrumbEvents_OnMouseDownEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnMouseDownDelegate && sinkHelper.m_OnMouseDownDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnMouseUp(IBreadcrumbEvents_OnMouseUpEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnMouseUpDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnMouseUp(IBreadcrumbEvents_OnMouseUpEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnMouseUpDelegate && sinkHelper.m_OnMouseUpDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnMouseMove(IBreadcrumbEvents_OnMouseMoveEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnMouseMoveDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnMouseMove(IBreadcrumbEvents_OnMouseMoveEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnMouseMoveDelegate && sinkHelper.m_OnMouseMoveDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnDragDrop(IBreadcrumbEvents_OnDragDropEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnDragDropDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnDragDrop(IBreadcrumbEvents_OnDragDropEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnDragDropDelegate && sinkHelper.m_OnDragDropDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnDragEnter(IBreadcrumbEvents_OnDragEnterEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnDragEnterDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnDragEnter(IBreadcrumbEvents_OnDragEnterEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnDragEnterDelegate && sinkHelper.m_OnDragEnterDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnDragLeave(IBreadcrumbEvents_OnDragLeaveEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnDragLeaveDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnDragLeave(IBreadcrumbEvents_OnDragLeaveEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnDragLeaveDelegate && sinkHelper.m_OnDragLeaveDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnDragOver(IBreadcrumbEvents_OnDragOverEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnDragOverDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnDragOver(IBreadcrumbEvents_OnDragOverEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnDragOverDelegate && sinkHelper.m_OnDragOverDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnBeginDrag(IBreadcrumbEvents_OnBeginDragEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnBeginDragDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnBeginDrag(IBreadcrumbEvents_OnBeginDragEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnBeginDragDelegate && sinkHelper.m_OnBeginDragDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnKeyPreview(IBreadcrumbEvents_OnKeyPreviewEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnKeyPreviewDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnKeyPreview(IBreadcrumbEvents_OnKeyPreviewEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnKeyPreviewDelegate && sinkHelper.m_OnKeyPreviewDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnItemClick(IBreadcrumbEvents_OnItemClickEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnItemClickDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnItemClick(IBreadcrumbEvents_OnItemClickEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnItemClickDelegate && sinkHelper.m_OnItemClickDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnButtonClick(IBreadcrumbEvents_OnButtonClickEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnButtonClickDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnButtonClick(IBreadcrumbEvents_OnButtonClickEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnButtonClickDelegate && sinkHelper.m_OnButtonClickDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnBeforeAddItem(IBreadcrumbEvents_OnBeforeAddItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnBeforeAddItemDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnBeforeAddItem(IBreadcrumbEvents_OnBeforeAddItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnBeforeAddItemDelegate && sinkHelper.m_OnBeforeAddItemDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnAddItem(IBreadcrumbEvents_OnAddItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnAddItemDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnAddItem(IBreadcrumbEvents_OnAddItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnAddItemDelegate && sinkHelper.m_OnAddItemDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnBeforeRemoveItem(IBreadcrumbEvents_OnBeforeRemoveItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnBeforeRemoveItemDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnBeforeRemoveItem(IBreadcrumbEvents_OnBeforeRemoveItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnBeforeRemoveItemDelegate && sinkHelper.m_OnBeforeRemoveItemDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnRemoveItem(IBreadcrumbEvents_OnRemoveItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnRemoveItemDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnRemoveItem(IBreadcrumbEvents_OnRemoveItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnRemoveItemDelegate && sinkHelper.m_OnRemoveItemDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnBeforeMoveItem(IBreadcrumbEvents_OnBeforeMoveItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnBeforeMoveItemDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnBeforeMoveItem(IBreadcrumbEvents_OnBeforeMoveItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnBeforeMoveItemDelegate && sinkHelper.m_OnBeforeMoveItemDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnMoveItem(IBreadcrumbEvents_OnMoveItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null == this.m_ConnectionPoint)
+				{
+					this.Init();
+				}
+				IBreadcrumbEvents_SinkHelper sinkHelper = new IBreadcrumbEvents_SinkHelper();
+				int dwCookie = 0;
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnMoveItemDelegate = A_1;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnMoveItem(IBreadcrumbEvents_OnMoveItemEventHandler A_1)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_aEventSinkHelpers)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IBreadcrumbEvents_SinkHelper sinkHelper = (IBreadcrumbEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						if (null != sinkHelper.m_OnMoveItemDelegate && sinkHelper.m_OnMoveItemDelegate.Equals(A_1))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void Dispose()
+		{
+			this.Finalize();
+			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Detaches every sink still advised and releases the connection point, under the same lock
+		/// as add and remove. Nothing is done when no point is held.
+		/// </summary>
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != this.m_ConnectionPoint)
+				{
+					foreach (IBreadcrumbEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+	}
+}

@@ -1,0 +1,215 @@
+namespace Dorlalix.P5.Interop.Forms;
+
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Outgoing event interface of the status bar. DispIds 0 to 18 are the base control events
+/// and keep their numbers; DefaultMember names OnEnter because it has DispId 0.
+/// </summary>
+[ComImport]
+[Guid("ACE4462B-23ED-4036-9FF0-064D455EFE48")]
+[TypeLibType(4160)]
+[DefaultMember("OnEnter")]
+public interface IStatusBarEvents : IControlEvents {
+	[DispId(0)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnEnter([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] EventArgs Args);
+
+	[DispId(1)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnExit([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] EventArgs Args);
+
+	[DispId(2)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnKeyDown([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] KeyEventArgs Args);
+
+	[DispId(3)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnKeyPress([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] KeyPressEventArgs Args);
+
+	[DispId(4)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnKeyUp([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] KeyEventArgs Args);
+
+	[DispId(5)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnMouseWheel([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseWheelEventArgs Args);
+
+	[DispId(6)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnClick([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+
+	[DispId(7)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnDblClick([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+
+	[DispId(8)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnMouseDown([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseClickEventArgs Args);
+
+	[DispId(9)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnMouseUp([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseClickEventArgs Args);
+
+	[DispId(10)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnMouseMove([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+
+	[DispId(11)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnDragDrop([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+
+	[DispId(12)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnDragEnter([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+
+	[DispId(13)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnDragLeave([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] EventArgs Args);
+
+	[DispId(14)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnDragOver([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+
+	[DispId(17)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnBeginDrag([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] BeginDragEventArgs Args);
+
+	[DispId(18)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	void OnKeyPreview([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] KeyPreviewEventArgs Args);
+}
+
+/// <summary>
+/// Handler shapes for the events of IStatusBarEvents; each mirrors its event's parameters and marshalling.
+/// </summary>
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnEnterEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] EventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnExitEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] EventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnKeyDownEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] KeyEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnKeyPressEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] KeyPressEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnKeyUpEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] KeyEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnMouseWheelEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseWheelEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnClickEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnDblClickEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnMouseDownEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseClickEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnMouseUpEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseClickEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnMouseMoveEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnDragDropEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnDragEnterEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnDragLeaveEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] EventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnDragOverEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnBeginDragEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] BeginDragEventArgs Args);
+
+[ComVisible(false)]
+public delegate void IStatusBarEvents_OnKeyPreviewEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] KeyPreviewEventArgs Args);
+
+/// <summary>
+/// What callers subscribe through. The runtime creates IStatusBarEvents_EventProvider over the native
+/// object and sends these calls to it.
+/// </summary>
+[ComEventInterface(typeof(IStatusBarEvents), typeof(IStatusBarEvents_EventProvider))]
+[TypeLibType(16)]
+[ComVisible(false)]
+public interface IStatusBarEvents_Event {
+	void add_OnEnter(IStatusBarEvents_OnEnterEventHandler A_1);
+
+	void remove_OnEnter(IStatusBarEvents_OnEnterEventHandler A_1);
+
+	void add_OnExit(IStatusBarEvents_OnExitEventHandler A_1);
+
+	void remove_OnExit(IStatusBarEvents_OnExitEventHandler A_1);
+
+	void add_OnKeyDown(IStatusBarEvents_OnKeyDownEventHandler A_1);
+
+	void remove_OnKeyDown(IStatusBarEvents_OnKeyDownEventHandler A_1);
+
+	void add_OnKeyPress(IStatusBarEvents_OnKeyPressEventHandler A_1);
+
+	void remove_OnKeyPress(IStatusBarEvents_OnKeyPressEventHandler A_1);
+
+	void add_OnKeyUp(IStatusBarEvents_OnKeyUpEventHandler A_1);
+
+	void remove_OnKeyUp(IStatusBarEvents_OnKeyUpEventHandler A_1);
+
+	void add_OnMouseWheel(IStatusBarEvents_OnMouseWheelEventHandler A_1);
+
+	void remove_OnMouseWheel(IStatusBarEvents_OnMouseWheelEventHandler A_1);
+
+	void add_OnClick(IStatusBarEvents_OnClickEventHandler A_1);
+
+	void remove_OnClick(IStatusBarEvents_OnClickEventHandler A_1);
+
+	void add_OnDblClick(IStatusBarEvents_OnDblClickEventHandler A_1);
+
+	void remove_OnDblClick(IStatusBarEvents_OnDblClickEventHandler A_1);
+
+	void add_OnMouseDown(IStatusBarEvents_OnMouseDownEventHandler A_1);
+
+	void remove_OnMouseDown(IStatusBarEvents_OnMouseDownEventHandler A_1);
+
+	void add_OnMouseUp(IStatusBarEvents_OnMouseUpEventHandler A_1);
+
+	void remove_OnMouseUp(IStatusBarEvents_OnMouseUpEventHandler A_1);
+
+	void add_OnMouseMove(IStatusBarEvents_OnMouseMoveEventHandler A_1);
+
+	void remove_OnMouseMove(IStatusBarEvents_OnMouseMoveEventHandler A_1);
+
+	void add_OnDragDrop(IStatusBarEvents_OnDragDropEventHandler A_1);
+
+	void remove_OnDragDrop(IStatusBarEvents_OnDragDropEventHandler A_1);
+
+	void add_OnDragEnter(IStatusBarEvents_OnDragEnterEventHandler A_1);
+
+	void remove_OnDragEnter(IStatusBarEvents_OnDragEnterEventHandler A_1);
+
+	void add_OnDragLeave(IStatusBarEvents_OnDragLeaveEventHandler A_1);
+
+	void remove_OnDragLeave(IStatusBarEvents_OnDragLeaveEventHandler A_1);
+
+	void add_OnDragOver(IStatusBarEvents_OnDragOverEventHandler A_1);
+
+	void remove_OnDragOver(IStatusBarEvents_OnDragOverEventHandler A_1);
+
+	void add_OnBeginDrag(IStatusBarEvents_OnBeginDragEventHandler A_1);
+
+	void remove_OnBeginDrag(IStatusBarEvents_OnBeginDragEventHandler A_1);
+
+	void add_OnKeyPreview(IStatusBarEvents_OnKeyPreviewEventHandler A_1);
+
+	void remove_OnKeyPreview(IStatusBarEvents_OnKeyPreviewEventHandler A_1);
+}
