@@ -175,4 +175,15 @@ namespace Dorlalix.P5.Interop.Forms
         public virtual extern event IActionItemEvents_OnExecuteEventHandler OnExecute;
         public virtual extern event IActionItemEvents_OnUpdateEventHandler OnUpdate;
     }
+
+    /// <summary>
+    /// Coclass interface of ActionItemClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44664-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ActionItemClass))]
+    public interface ActionItem : IActionItem, IActionItemEvents_Event
+    {
+    }
 }

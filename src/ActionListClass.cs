@@ -173,4 +173,15 @@ namespace Dorlalix.P5.Interop.Forms
         public virtual extern event IActionListEvents_OnExecuteEventHandler OnExecute;
         public virtual extern event IActionListEvents_OnUpdateEventHandler OnUpdate;
     }
+
+    /// <summary>
+    /// Coclass interface of ActionListClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44666-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ActionListClass))]
+    public interface ActionList : IActionList, IActionListEvents_Event
+    {
+    }
 }

@@ -342,3 +342,14 @@ public class BreadcrumbClass : IBreadcrumb, Breadcrumb, IBreadcrumbEvents_Event 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnMoveItem(IBreadcrumbEvents_OnMoveItemEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of BreadcrumbClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE45724-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(BreadcrumbClass))]
+public interface Breadcrumb : IBreadcrumb, IBreadcrumbEvents_Event
+{
+}

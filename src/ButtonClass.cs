@@ -295,6 +295,17 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of ButtonClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4460B-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ButtonClass))]
+    public interface Button : IButton, IControlEvents_Event
+    {
+    }
     /// <summary>
     /// Enum values are fixed by the type library; the native side stores and compares these
     /// integers, so they must not be renumbered.
@@ -333,5 +344,16 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-6)]
         public virtual extern void Create([In] bool Allowed);
+    }
+
+    /// <summary>
+    /// Coclass interface of CancelEventArgsClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE46427-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(CancelEventArgsClass))]
+    public interface CancelEventArgs : ICancelEventArgs
+    {
     }
 }

@@ -234,6 +234,17 @@ namespace Dorlalix.P5.Interop.Forms {
     }
 
     /// <summary>
+    /// Coclass interface of CheckBoxClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44610-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(CheckBoxClass))]
+    public interface CheckBox : ICheckBox, ICheckBoxEvents_Event
+    {
+    }
+
+    /// <summary>
     /// The GUID identifies the enum in the type library and must stay fixed for the interop
     /// mapping.
     /// </summary>
@@ -260,6 +271,17 @@ namespace Dorlalix.P5.Interop.Forms {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12d)]
         public virtual extern bool HasText();
+    }
+
+    /// <summary>
+    /// Coclass interface of ClipboardClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44612-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ClipboardClass))]
+    public interface Clipboard : IClipboard
+    {
     }
 
     /// <summary>
@@ -316,5 +338,16 @@ namespace Dorlalix.P5.Interop.Forms {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(212)]
         public virtual extern bool Execute();
+    }
+
+    /// <summary>
+    /// Coclass interface of ColorDialogClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44613-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ColorDialogClass))]
+    public interface ColorDialog : IColorDialog, IComponentEvents_Event
+    {
     }
 }

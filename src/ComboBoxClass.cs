@@ -318,6 +318,17 @@ public class ComboBoxClass : IComboBox, ComboBox, IComboBoxEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void remove_OnItemSelect(IComboBoxEvents_OnItemSelectEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of ComboBoxClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE44617-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(ComboBoxClass))]
+public interface ComboBox : IComboBox, IComboBoxEvents_Event
+{
+}
 [Guid("ACE446E5-23ED-4036-9FF0-064D455EFE48")]
 public enum ComboBoxStyle
 {
@@ -336,6 +347,17 @@ public class CommonCalendarEventArgsClass : ICommonCalendarEventArgs, CommonCale
 	public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ICommonCalendar Calendar);
 }
 
+/// <summary>
+/// Coclass interface of CommonCalendarEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE46446-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(CommonCalendarEventArgsClass))]
+public interface CommonCalendarEventArgs : ICommonCalendarEventArgs
+{
+}
+
 [ComImport]
 [ClassInterface((short)0)]
 [TypeLibType((short)2)]
@@ -345,6 +367,17 @@ public class CommandEventArgsClass : ICommandEventArgs, CommandEventArgs
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(-6)]
 	public virtual extern void Create([In][MarshalAs(UnmanagedType.BStr)] string Command, [In][MarshalAs(UnmanagedType.Struct)] object Argument, [In][MarshalAs(UnmanagedType.Struct)] object Result);
+}
+
+/// <summary>
+/// Coclass interface of CommandEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4461B-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(CommandEventArgsClass))]
+public interface CommandEventArgs : ICommandEventArgs
+{
 }
 [Guid("ACE446D2-23ED-4036-9FF0-064D455EFE48")]
 public enum ControlAlign

@@ -146,6 +146,17 @@ public class ControlBarClass : IControlBar, ControlBar, IComponentEvents_Event
 	public virtual extern bool IsDocked([In][MarshalAs(UnmanagedType.Interface)] ControlBar Bar);
 }
 
+/// <summary>
+/// Coclass interface of ControlBarClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4574F-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(ControlBarClass))]
+public interface ControlBar : IControlBar, IComponentEvents_Event
+{
+}
+
 [Guid("ACE446E3-23ED-4036-9FF0-064D455EFE48")]
 public enum ControlBorderStyle
 {

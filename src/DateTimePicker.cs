@@ -280,6 +280,17 @@ namespace Dorlalix.P5.Interop.Forms
     }
 
     /// <summary>
+    /// Coclass interface of DateTimePickerClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4461C-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(DateTimePickerClass))]
+    public interface DateTimePicker : IDateTimePicker, IDateTimePickerEvents_Event
+    {
+    }
+
+    /// <summary>
     /// Event-arguments coclass for the picker's events; it has to be initialised with Create before
     /// use.
     /// </summary>
@@ -294,5 +305,16 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-6)]
         public virtual extern void Create([In, MarshalAs(UnmanagedType.Interface)] DateTimePicker DateTimePicker);
+    }
+
+    /// <summary>
+    /// Coclass interface of DateTimePickerEventArgsClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44620-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(DateTimePickerEventArgsClass))]
+    public interface DateTimePickerEventArgs : IDateTimePickerEventArgs
+    {
     }
 }

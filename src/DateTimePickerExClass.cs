@@ -319,4 +319,15 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void remove_OnDropDown(IDateTimePickerExEvents_OnDropDownEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of DateTimePickerExClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE46468-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(DateTimePickerExClass))]
+    public interface DateTimePickerEx : IDateTimePickerEx, IDateTimePickerExEvents_Event
+    {
+    }
 }

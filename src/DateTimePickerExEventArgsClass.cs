@@ -22,4 +22,15 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Create([In, MarshalAs(UnmanagedType.Interface)] DateTimePickerEx DateTimePicker);
     }
+
+    /// <summary>
+    /// Coclass interface of DateTimePickerExEventArgsClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4469A-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(DateTimePickerExEventArgsClass))]
+    public interface DateTimePickerExEventArgs : IDateTimePickerExEventArgs
+    {
+    }
 }

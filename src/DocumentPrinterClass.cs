@@ -122,4 +122,15 @@ namespace Dorlalix.P5.Interop.Forms
         [DispId(204)]
         public virtual extern void PrintPreview([In]int SectionIndex = -1, [In, MarshalAs(UnmanagedType.Interface)] IWin32Window ParentWindow = null, [In]bool ViewByPage = false);
     }
+
+    /// <summary>
+    /// Coclass interface of DocumentPrinterClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44621-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(DocumentPrinterClass))]
+    public interface DocumentPrinter : IDocumentPrinter, IComponentEvents_Event
+    {
+    }
 }

@@ -188,7 +188,7 @@ namespace Dorlalix.P5.Interop.Forms {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(234)]
-        public virtual extern void DoDragDrop([In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [ComAliasName("Dorlalix.P5.Interop.Forms.DragDropEffects")] tagDragDropEffects AllowedEffects, [In] bool Immediate = false, [In] [ComAliasName("Dorlalix.P5.Interop.Forms.DragDropFormat")] tagDragDropFormat Format = tagDragDropFormat.ddfUser);
+        public virtual extern void DoDragDrop([In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [ComAliasName("Dorlalix.P5.Interop.Forms.DragDropEffects")] DragDropEffects AllowedEffects, [In] bool Immediate = false, [In] [ComAliasName("Dorlalix.P5.Interop.Forms.DragDropFormat")] DragDropFormat Format = DragDropFormat.ddfUser);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(250)]
@@ -346,6 +346,17 @@ namespace Dorlalix.P5.Interop.Forms {
         public virtual extern void add_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
+    }
+
+    /// <summary>
+    /// Coclass interface of WizardSplashClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE446B0-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(WizardSplashClass))]
+    public interface WizardSplash : IWizardSplash, IControlEvents_Event
+    {
     }
 
     /// <summary>

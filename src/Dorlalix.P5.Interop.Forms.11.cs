@@ -398,6 +398,17 @@ namespace Dorlalix.P5.Interop.Forms {
 		public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
 	}
 
+	/// <summary>
+	/// Coclass interface of PanelClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("ACE44614-23ED-4036-9FF0-064D455EFE48")]
+	[System.Runtime.InteropServices.CoClass(typeof(PanelClass))]
+	public interface Panel : IPanel, IControlEvents_Event
+	{
+	}
+
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.GuidAttribute("ACE46418-23ED-4036-9FF0-064D455EFE48")]
@@ -412,6 +423,17 @@ namespace Dorlalix.P5.Interop.Forms {
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(-6)]
 		public virtual extern void Create([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ITerm Result, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Text);
+	}
+
+	/// <summary>
+	/// Coclass interface of ParseTermEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("ACE4642B-23ED-4036-9FF0-064D455EFE48")]
+	[System.Runtime.InteropServices.CoClass(typeof(ParseTermEventArgsClass))]
+	public interface ParseTermEventArgs : IParseTermEventArgs
+	{
 	}
 
 	/// <summary>
@@ -583,6 +605,17 @@ namespace Dorlalix.P5.Interop.Forms {
 		public virtual extern void remove_OnClose(IPopupMenuEvents_OnCloseEventHandler A_1);
 	}
 
+	/// <summary>
+	/// Coclass interface of PopupMenuClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("ACE44619-23ED-4036-9FF0-064D455EFE48")]
+	[System.Runtime.InteropServices.CoClass(typeof(PopupMenuClass))]
+	public interface PopupMenu : IPopupMenu, IPopupMenuEvents_Event
+	{
+	}
+
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.GuidAttribute("ACE457B5-23ED-4036-9FF0-064D455EFE48")]
@@ -596,5 +629,16 @@ namespace Dorlalix.P5.Interop.Forms {
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(-500)]
 		public virtual extern void CreateArgs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IControl Control);
+	}
+
+	/// <summary>
+	/// Coclass interface of PopupMenuEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("ACE4644F-23ED-4036-9FF0-064D455EFE48")]
+	[System.Runtime.InteropServices.CoClass(typeof(PopupMenuEventArgsClass))]
+	public interface PopupMenuEventArgs : IPopupMenuEventArgs
+	{
 	}
 }

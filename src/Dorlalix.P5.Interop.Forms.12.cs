@@ -473,6 +473,17 @@ namespace Dorlalix.P5.Interop.Forms
 	}
 
 	/// <summary>
+	/// Coclass interface of ProgressBarClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44642-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(ProgressBarClass))]
+	public interface ProgressBar : IProgressBar, IControlEvents_Event
+	{
+	}
+
+	/// <summary>
 	/// The Guid must match the type library. No explicit values are given, so pboHorizontal is 0
 	/// and pboVertical is 1. Reordering the members changes the numbers sent across COM.
 	/// </summary>

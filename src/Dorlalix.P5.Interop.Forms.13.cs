@@ -499,6 +499,17 @@ namespace Dorlalix.P5.Interop.Forms
 	}
 
 	/// <summary>
+	/// Coclass interface of StatusBarClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44687-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(StatusBarClass))]
+	public interface StatusBar : IStatusBar, IStatusBarEvents_Event
+	{
+	}
+
+	/// <summary>
 	/// Возможные значения положения вкладок панели табуляции.
 	/// </summary>
 	[Guid("ACE446FF-23ED-4036-9FF0-064D455EFE48")]

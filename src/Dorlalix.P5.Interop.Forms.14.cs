@@ -332,4 +332,15 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
         public virtual extern void remove_OnHyperlink(ITermEditEvents_OnHyperlinkEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of TermEditClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44682-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(TermEditClass))]
+    public interface TermEdit : ITermEdit, ITermEditEvents_Event
+    {
+    }
 }

@@ -355,6 +355,17 @@ namespace Dorlalix.P5.Interop.Forms
   }
 
   /// <summary>
+  /// Coclass interface of BannerBarClass: its default interface and its events, under the default
+  /// interface's IID.
+  /// </summary>
+  [ComImport]
+  [Guid("ACE457BC-23ED-4036-9FF0-064D455EFE48")]
+  [CoClass(typeof(BannerBarClass))]
+  public interface BannerBar : IBannerBar, IControlEvents_Event
+  {
+  }
+
+  /// <summary>
   /// Members take their default values 0 to 4 in declaration order, which must match the native
   /// enumeration; reordering or inserting members changes the values sent across COM.
   /// </summary>
@@ -389,5 +400,16 @@ namespace Dorlalix.P5.Interop.Forms
     [DispId(-6)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void Create([In] [MarshalAs(UnmanagedType.Interface)] IPoint Point);
+  }
+
+  /// <summary>
+  /// Coclass interface of BeginDragEventArgsClass: its default interface and its events, under the default
+  /// interface's IID.
+  /// </summary>
+  [ComImport]
+  [Guid("ACE46424-23ED-4036-9FF0-064D455EFE48")]
+  [CoClass(typeof(BeginDragEventArgsClass))]
+  public interface BeginDragEventArgs : IBeginDragEventArgs
+  {
   }
 }

@@ -317,6 +317,17 @@ namespace Dorlalix.P5.Interop.Forms
     }
 
     /// <summary>
+    /// Coclass interface of BevelClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4464C-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(BevelClass))]
+    public interface Bevel : IBevel, IControlEvents_Event
+    {
+    }
+
+    /// <summary>
     ///   Форма разделителя.
     /// </summary>
     [Guid("ACE446FD-23ED-4036-9FF0-064D455EFE48")]

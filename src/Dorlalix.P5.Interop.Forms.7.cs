@@ -154,6 +154,17 @@ namespace Dorlalix.P5.Interop.Forms
     }
 
     /// <summary>
+    /// Coclass interface of FontDialogClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4463A-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(FontDialogClass))]
+    public interface FontDialog : IFontDialog, IFontDialogEvents_Event
+    {
+    }
+
+    /// <summary>
     /// Screen and printer values are 1 and 2, and fddBoth (3) equals their bitwise OR.
     /// </summary>
     [Guid("ACE46474-23ED-4036-9FF0-064D455EFE48")]
@@ -192,5 +203,16 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         public virtual extern int get_MakeShortcut([In, ComAliasName("Dorlalix.P5.Interop.Forms.KeyModifiers")] KeyModifiers Modifiers, [In, ComAliasName("Dorlalix.P5.Interop.Forms.Keys")] Keys Key);
+    }
+
+    /// <summary>
+    /// Coclass interface of FormClassClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4643C-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(FormClassClass))]
+    public interface FormClass : IFormClass
+    {
     }
 }

@@ -22,4 +22,15 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Create([In, ComAliasName("Dorlalix.P5.Interop.Forms.DragDropEffects")] DragDropEffects AllowedEffect, [In, MarshalAs(UnmanagedType.Struct)] object Data, [In]int KeyState, [In, MarshalAs(UnmanagedType.Interface)] IPoint Point, [In, ComAliasName("Dorlalix.P5.Interop.Forms.DragDropEffects")] DragDropEffects Effect);
     }
+
+    /// <summary>
+    /// Coclass interface of DragEventArgsClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44623-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(DragEventArgsClass))]
+    public interface DragEventArgs : IDragEventArgs
+    {
+    }
 }

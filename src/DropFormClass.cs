@@ -169,5 +169,16 @@ namespace Dorlalix.P5.Interop.Forms
         public virtual extern event IDropFormEvents_OnDropDownEventHandler OnDropDown;
         public virtual extern event IDropFormEvents_OnRollUpEventHandler OnRollUp;
     }
+
+    /// <summary>
+    /// Coclass interface of DropFormClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44624-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(DropFormClass))]
+    public interface DropForm : IDropForm, IDropFormEvents_Event
+    {
+    }
 }
 #pragma warning restore 1591

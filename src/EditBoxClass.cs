@@ -371,5 +371,16 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChange(ICustomEditEvents_OnChangeEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of EditBoxClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4461D-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(EditBoxClass))]
+    public interface EditBox : IEditBox, ICustomEditEvents_Event
+    {
+    }
 }
 #pragma warning restore 1591

@@ -437,4 +437,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void remove_OnFSCommand(IFlashBoxEvents_OnFSCommandEventHandler A_1);
 	}
+
+	/// <summary>
+	/// Coclass interface of FlashBoxClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44691-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(FlashBoxClass))]
+	public interface FlashBox : IFlashBox, IFlashBoxEvents_Event
+	{
+	}
 }

@@ -23,4 +23,15 @@ namespace Dorlalix.P5.Interop.Forms
 			([In][MarshalAs(UnmanagedType.BStr)] string Command,
 			[In][MarshalAs(UnmanagedType.BStr)] string Args);
 	}
+
+	/// <summary>
+	/// Coclass interface of FlashBoxCommandEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE46430-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(FlashBoxCommandEventArgsClass))]
+	public interface FlashBoxCommandEventArgs : IFlashBoxCommandEventArgs
+	{
+	}
 }

@@ -21,4 +21,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-6)]
 		public virtual extern void Create([In] int Percent);
 	}
+
+	/// <summary>
+	/// Coclass interface of FlashBoxProgressEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44629-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(FlashBoxProgressEventArgsClass))]
+	public interface FlashBoxProgressEventArgs : IFlashBoxProgressEventArgs
+	{
+	}
 }

@@ -23,4 +23,15 @@ namespace Dorlalix.P5.Interop.Forms
 		public virtual extern void Create(
 			[In][ComAliasName("Dorlalix.P5.Interop.Forms.FlashReadyState")] FlashReadyState State);
 	}
+
+	/// <summary>
+	/// Coclass interface of FlashBoxReadyStateChangeEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4462A-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(FlashBoxReadyStateChangeEventArgsClass))]
+	public interface FlashBoxReadyStateChangeEventArgs : IFlashBoxReadyStateChangeEventArgs
+	{
+	}
 }

@@ -390,3 +390,14 @@ public class FloatEditClass : IFloatEdit, FloatEdit, IFloatEditEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void remove_OnValueChange(IFloatEditEvents_OnValueChangeEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of FloatEditClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4465C-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(FloatEditClass))]
+public interface FloatEdit : IFloatEdit, IFloatEditEvents_Event
+{
+}

@@ -142,3 +142,14 @@ public class FolderBrowserDialogClass : IFolderBrowserDialog, FolderBrowserDialo
 	[DispId(212)]
 	public virtual extern bool Execute();
 }
+
+/// <summary>
+/// Coclass interface of FolderBrowserDialogClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE44639-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(FolderBrowserDialogClass))]
+public interface FolderBrowserDialog : IFolderBrowserDialog, IComponentEvents_Event
+{
+}

@@ -183,6 +183,17 @@ namespace Dorlalix.P5.Interop.Forms
     }
 
     /// <summary>
+    /// Coclass interface of FileSaveDialogClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44628-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(FileSaveDialogClass))]
+    public interface FileSaveDialog : IFileSaveDialog, IComponentEvents_Event
+    {
+    }
+
+    /// <summary>
     /// Runtime-callable wrapper for the platform's open dialog coclass. Its member list, DispIds
     /// and attributes are the same as FileSaveDialogClass, so a change to one layout belongs in
     /// both classes. The GUID must match the registered coclass or creation fails.
@@ -340,6 +351,17 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(212)]
         public virtual extern bool Execute();
+    }
+
+    /// <summary>
+    /// Coclass interface of FileOpenDialogClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44626-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(FileOpenDialogClass))]
+    public interface FileOpenDialog : IFileOpenDialog, IComponentEvents_Event
+    {
     }
 
     /// <summary>

@@ -554,4 +554,15 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMDIClose(IFormEvents_OnMDICloseEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of FormClass_2: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4461E-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(FormClass_2))]
+    public interface Form : IFormControl, IFormEvents_Event
+    {
+    }
 }

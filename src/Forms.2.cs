@@ -466,6 +466,17 @@ namespace Dorlalix.P5.Interop.Forms
 		public virtual extern void remove_OnMoved(ISplitterEvents_OnMovedEventHandler A_1);
 	}
 
+	/// <summary>
+	/// Coclass interface of SplitterClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44684-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(SplitterClass))]
+	public interface Splitter : ISplitter, ISplitterEvents_Event
+	{
+	}
+
 	///<summary>
 	///<para>The coclass <c>SplitterEventArgsClass</c> is a foundation class.</para>
 	///<para>
@@ -487,5 +498,16 @@ namespace Dorlalix.P5.Interop.Forms
 		[ DispId( -6 ) ]
 		public virtual extern void Create ( [ In ] int NewSize , [ In ] bool Resize ) ;
 
+	}
+
+	/// <summary>
+	/// Coclass interface of SplitterEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44685-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(SplitterEventArgsClass))]
+	public interface SplitterEventArgs : ISplitterEventArgs
+	{
 	}
 }

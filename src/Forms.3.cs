@@ -141,6 +141,17 @@ namespace Dorlalix.P5.Interop.Forms {
 	}
 
 	/// <summary>
+	/// Coclass interface of TimerClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44607-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(TimerClass))]
+	public interface Timer : ITimer, ITimerEvents_Event
+	{
+	}
+
+	/// <summary>
 	/// COM coclass for the toolbar button; same contract as the timer class, plus Click at DispId
 	/// 211, which the timer lacks.
 	/// </summary>
@@ -258,5 +269,16 @@ namespace Dorlalix.P5.Interop.Forms {
 		public virtual extern void add_OnClick(IToolbarButtonEvents_OnClickEventHandler A_1);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void remove_OnClick(IToolbarButtonEvents_OnClickEventHandler A_1);
+	}
+
+	/// <summary>
+	/// Coclass interface of ToolbarButtonClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4468A-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(ToolbarButtonClass))]
+	public interface ToolbarButton : IToolbarButton, IToolbarButtonEvents_Event
+	{
 	}
 }

@@ -364,4 +364,15 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of FrameClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4462C-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(FrameClass))]
+    public interface Frame : IFrame, IControlEvents_Event
+    {
+    }
 }

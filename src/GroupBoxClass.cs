@@ -218,4 +218,15 @@ namespace Dorlalix.P5.Interop.Forms
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(105)]
     public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
   }
+
+  /// <summary>
+  /// Coclass interface of GroupBoxClass: its default interface and its events, under the default
+  /// interface's IID.
+  /// </summary>
+  [ComImport]
+  [Guid("ACE44615-23ED-4036-9FF0-064D455EFE48")]
+  [CoClass(typeof(GroupBoxClass))]
+  public interface GroupBox : IGroupBox, IControlEvents_Event
+  {
+  }
 }

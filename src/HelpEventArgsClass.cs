@@ -17,4 +17,15 @@ namespace Dorlalix.P5.Interop.Forms
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-6)]
     public virtual extern void Create([In, MarshalAs(UnmanagedType.Struct)] object ContextId, [In] bool Handled);
   }
+
+  /// <summary>
+  /// Coclass interface of HelpEventArgsClass: its default interface and its events, under the default
+  /// interface's IID.
+  /// </summary>
+  [ComImport]
+  [Guid("ACE46429-23ED-4036-9FF0-064D455EFE48")]
+  [CoClass(typeof(HelpEventArgsClass))]
+  public interface HelpEventArgs : IHelpEventArgs
+  {
+  }
 }

@@ -356,3 +356,14 @@ public class HyperlinkClass : IHyperlink, Hyperlink, IControlEvents_Event
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of HyperlinkClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4468E-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(HyperlinkClass))]
+public interface Hyperlink : IHyperlink, IControlEvents_Event
+{
+}

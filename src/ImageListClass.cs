@@ -189,4 +189,15 @@ namespace Dorlalix.P5.Interop.Forms
         [DispId(217)]
         public virtual extern void TranspClear();
     }
+
+    /// <summary>
+    /// Coclass interface of ImageListClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44646-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ImageListClass))]
+    public interface ImageList : IImageList, IComponentEvents_Event
+    {
+    }
 }

@@ -317,3 +317,14 @@ public class IntegerEditClass : IIntegerEdit, IntegerEdit, IIntegerEditEvents_Ev
     public virtual extern event IIntegerEditEvents_OnSpinDownEventHandler OnSpinDown;
     public virtual extern event IIntegerEditEvents_OnValueChangeEventHandler OnValueChange;
 }
+
+/// <summary>
+/// Coclass interface of IntegerEditClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4465A-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(IntegerEditClass))]
+public interface IntegerEdit : IIntegerEdit, IIntegerEditEvents_Event
+{
+}

@@ -378,4 +378,15 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyPreview(IImageBoxEvents_OnKeyPreviewEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of ImageBoxClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4463B-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ImageBoxClass))]
+    public interface ImageBox : IImageBox, IImageBoxEvents_Event
+    {
+    }
 }

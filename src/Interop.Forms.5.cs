@@ -280,6 +280,17 @@ namespace Dorlalix.P5.Interop.Forms
 	}
 
 	/// <summary>
+	/// Coclass interface of MonthCalendarClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4466D-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(MonthCalendarClass))]
+	public interface MonthCalendar : IMonthCalendar, IMonthCalendarEvents_Event
+	{
+	}
+
+	/// <summary>
 	/// Enum members take the implicit values 0, 1, 2 in declaration order, which the native side
 	/// reads as integers; reordering or inserting members changes their meaning.
 	/// </summary>
@@ -323,6 +334,17 @@ namespace Dorlalix.P5.Interop.Forms
 		extern public virtual void Create([In] int Button, [In] int ShiftState, [In][MarshalAs(UnmanagedType.Interface)] IPoint Point);
 	}
 
+	/// <summary>
+	/// Coclass interface of MouseClickEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4466F-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(MouseClickEventArgsClass))]
+	public interface MouseClickEventArgs : IMouseClickEventArgs
+	{
+	}
+
 	[ComImport]
 	[Guid("ACE4640C-23ED-4036-9FF0-064D455EFE48")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -331,6 +353,17 @@ namespace Dorlalix.P5.Interop.Forms
 	{
 		[DispId(-500)]
 		extern public virtual void CreateArgs([In] int ShiftState, [In][MarshalAs(UnmanagedType.Interface)] IPoint Point);
+	}
+
+	/// <summary>
+	/// Coclass interface of MouseEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44676-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(MouseEventArgsClass))]
+	public interface MouseEventArgs : IMouseEventArgs
+	{
 	}
 
 	[ComImport]
@@ -348,6 +381,17 @@ namespace Dorlalix.P5.Interop.Forms
 		/// </summary>
 		[DispId(-6)]
 		extern public virtual void Create([In] int ShiftState, [In] int WheelDelta, [In][MarshalAs(UnmanagedType.Interface)] IPoint Point);
+	}
+
+	/// <summary>
+	/// Coclass interface of MouseWheelEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44677-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(MouseWheelEventArgsClass))]
+	public interface MouseWheelEventArgs : IMouseWheelEventArgs
+	{
 	}
 
 	/// <summary>

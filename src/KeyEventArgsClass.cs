@@ -20,3 +20,14 @@ public class KeyEventArgsClass : IKeyEventArgs, KeyEventArgs
     [DispId(-6)]
     public extern virtual void Create([In] int Key, [In] int ShiftState);
 }
+
+/// <summary>
+/// Coclass interface of KeyEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE44648-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(KeyEventArgsClass))]
+public interface KeyEventArgs : IKeyEventArgs
+{
+}

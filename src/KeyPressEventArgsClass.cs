@@ -19,3 +19,14 @@ public class KeyPressEventArgsClass : IKeyPressEventArgs, KeyPressEventArgs
     [DispId(-6)]
     public extern virtual void Create([In] ushort Key);
 }
+
+/// <summary>
+/// Coclass interface of KeyPressEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4464B-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(KeyPressEventArgsClass))]
+public interface KeyPressEventArgs : IKeyPressEventArgs
+{
+}

@@ -20,3 +20,14 @@ public class KeyPreviewEventArgsClass : IKeyPreviewEventArgs, KeyPreviewEventArg
     [DispId(-6)]
     public extern virtual void Create([In] int Key, [In] int ShiftState);
 }
+
+/// <summary>
+/// Coclass interface of KeyPreviewEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4464D-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(KeyPreviewEventArgsClass))]
+public interface KeyPreviewEventArgs : IKeyPreviewEventArgs
+{
+}

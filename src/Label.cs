@@ -278,7 +278,7 @@ public class LabelClass : ILabel, Label, IControlEvents_Event
     [DispId(224)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    public virtual extern Drawing.IPoint ClientToScreen([In] int X,
+    public virtual extern IPoint ClientToScreen([In] int X,
                                                        [In] int Y);
 
     /// <summary>
@@ -288,7 +288,7 @@ public class LabelClass : ILabel, Label, IControlEvents_Event
     [DispId(225)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    public virtual extern Drawing.IPoint ScreenToClient([In] int X,
+    public virtual extern IPoint ScreenToClient([In] int X,
                                                        [In] int Y);
 
     /// <summary>
@@ -549,6 +549,17 @@ public class LabelClass : ILabel, Label, IControlEvents_Event
     public virtual extern void add_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
+}
+
+/// <summary>
+/// Coclass interface of LabelClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4464E-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(LabelClass))]
+public interface Label : ILabel, IControlEvents_Event
+{
 }
 
 #endregion

@@ -342,3 +342,14 @@ public class ListBoxClass : IListBox, ListBox, IControlEvents_Event
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of ListBoxClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4460C-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(ListBoxClass))]
+public interface ListBox : IListBox, IControlEvents_Event
+{
+}

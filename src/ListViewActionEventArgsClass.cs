@@ -36,3 +36,14 @@ public class ListViewActionEventArgsClass : IListViewActionEventArgs, ListViewAc
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ListView ListView, [In][MarshalAs(UnmanagedType.Interface)] IListViewItem Item, [In] bool Allowed);
 }
+
+/// <summary>
+/// Coclass interface of ListViewActionEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE46442-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(ListViewActionEventArgsClass))]
+public interface ListViewActionEventArgs : IListViewActionEventArgs
+{
+}

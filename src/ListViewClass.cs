@@ -440,4 +440,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void remove_OnSelectingItem(IListViewEvents_OnSelectingItemEventHandler A_1);
 	}
+
+	/// <summary>
+	/// Coclass interface of ListViewClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4463E-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(ListViewClass))]
+	public interface ListView : IListView, IListViewEvents_Event
+	{
+	}
 }

@@ -24,4 +24,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-6)]
 		public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ListView ListView, [In][MarshalAs(UnmanagedType.Interface)] IListViewColumn Column);
 	}
+
+	/// <summary>
+	/// Coclass interface of ListViewColumnEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE46441-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(ListViewColumnEventArgsClass))]
+	public interface ListViewColumnEventArgs : IListViewColumnEventArgs
+	{
+	}
 }

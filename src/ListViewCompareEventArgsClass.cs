@@ -24,4 +24,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-6)]
 		public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ListView ListView, [In][MarshalAs(UnmanagedType.Interface)] IListViewColumn Column, [In][MarshalAs(UnmanagedType.Interface)] IListViewItem LeftItem, [In][MarshalAs(UnmanagedType.Interface)] IListViewItem RightItem);
 	}
+
+	/// <summary>
+	/// Coclass interface of ListViewCompareEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4464F-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(ListViewCompareEventArgsClass))]
+	public interface ListViewCompareEventArgs : IListViewCompareEventArgs
+	{
+	}
 }

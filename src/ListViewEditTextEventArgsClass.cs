@@ -29,4 +29,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-6)]
 		public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ListView ListView, [In][MarshalAs(UnmanagedType.Interface)] IListViewItem Item, [In][MarshalAs(UnmanagedType.BStr)] string Text);
 	}
+
+	/// <summary>
+	/// Coclass interface of ListViewEditTextEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44653-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(ListViewEditTextEventArgsClass))]
+	public interface ListViewEditTextEventArgs : IListViewEditTextEventArgs
+	{
+	}
 }

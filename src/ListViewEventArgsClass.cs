@@ -17,4 +17,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-500)]
 		public virtual extern void CreateLVArgs([In][MarshalAs(UnmanagedType.Interface)] ListView ListView);
 	}
+
+	/// <summary>
+	/// Coclass interface of ListViewEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44654-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(ListViewEventArgsClass))]
+	public interface ListViewEventArgs : IListViewEventArgs
+	{
+	}
 }

@@ -21,4 +21,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-501)]
 		public virtual extern void CreateArgs([In][MarshalAs(UnmanagedType.Interface)] ListView ListView, [In][MarshalAs(UnmanagedType.Interface)] IListViewItem Item);
 	}
+
+	/// <summary>
+	/// Coclass interface of ListViewItemEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4465E-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(ListViewItemEventArgsClass))]
+	public interface ListViewItemEventArgs : IListViewItemEventArgs
+	{
+	}
 }

@@ -28,4 +28,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ListView ListView, [In][MarshalAs(UnmanagedType.Interface)] IListViewItem Item, [In] bool Selected);
 	}
+
+	/// <summary>
+	/// Coclass interface of ListViewSelectItemEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44660-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(ListViewSelectItemEventArgsClass))]
+	public interface ListViewSelectItemEventArgs : IListViewSelectItemEventArgs
+	{
+	}
 }

@@ -19,4 +19,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-6)]
 		public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] Form Activated, [In][MarshalAs(UnmanagedType.Interface)] Form Deactivated);
 	}
+
+	/// <summary>
+	/// Coclass interface of MDIActivateEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44662-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(MDIActivateEventArgsClass))]
+	public interface MDIActivateEventArgs : IMDIActivateEventArgs
+	{
+	}
 }

@@ -19,4 +19,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] Form MDIChild);
 	}
+
+	/// <summary>
+	/// Coclass interface of MDICloseEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44669-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(MDICloseEventArgsClass))]
+	public interface MDICloseEventArgs : IMDICloseEventArgs
+	{
+	}
 }

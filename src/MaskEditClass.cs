@@ -393,3 +393,14 @@ public class MaskEditClass : IMaskEdit, MaskEdit, IMaskEditEvents_Event {
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	public virtual extern void remove_OnChange(IMaskEditEvents_OnChangeEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of MaskEditClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[System.Runtime.InteropServices.ComImport]
+[System.Runtime.InteropServices.Guid("ACE4466A-23ED-4036-9FF0-064D455EFE48")]
+[System.Runtime.InteropServices.CoClass(typeof(MaskEditClass))]
+public interface MaskEdit : IMaskEdit, IMaskEditEvents_Event
+{
+}

@@ -386,3 +386,14 @@ public class MemoClass : IMemo, Memo, ICustomEditEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void remove_OnChange(ICustomEditEvents_OnChangeEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of MemoClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4460D-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(MemoClass))]
+public interface Memo : IMemo, ICustomEditEvents_Event
+{
+}

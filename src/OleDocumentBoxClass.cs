@@ -351,3 +351,14 @@ public class OleDocumentBoxClass : IOleDocumentBox, OleDocumentBox, IOleDocument
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnOleDocumentEvent(IOleDocumentBoxEvents_OnOleDocumentEventEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of OleDocumentBoxClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE44678-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(OleDocumentBoxClass))]
+public interface OleDocumentBox : IOleDocumentBox, IOleDocumentBoxEvents_Event
+{
+}

@@ -20,3 +20,14 @@ public class OleDocumentBoxEventArgsClass : IOleDocumentBoxEventArgs, OleDocumen
     [DispId(-6)]
     public virtual extern void Create([In] int DispId, [In] params object[] Params);
 }
+
+/// <summary>
+/// Coclass interface of OleDocumentBoxEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4467A-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(OleDocumentBoxEventArgsClass))]
+public interface OleDocumentBoxEventArgs : IOleDocumentBoxEventArgs
+{
+}

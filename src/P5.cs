@@ -246,6 +246,17 @@ public class MenuButtonClass : IMenuButton, MenuButton, IMenuButtonEvents_Event
 }
 
 /// <summary>
+/// Coclass interface of MenuButtonClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4466B-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(MenuButtonClass))]
+public interface MenuButton : IMenuButton, IMenuButtonEvents_Event
+{
+}
+
+/// <summary>
 /// COM coclass wrapper for the native menu item. It shares the component members and their DispIds
 /// with the menu button but adds only Click, with none of the window, focus or painting members.
 /// </summary>
@@ -305,4 +316,15 @@ public class MenuItemClass : IMenuItem, MenuItem, IMenuItemEvents_Event
     [DispId(210), MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Click();
     public virtual extern event IMenuItemEvents_OnClickEventHandler OnClick;
+}
+
+/// <summary>
+/// Coclass interface of MenuItemClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4466C-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(MenuItemClass))]
+public interface MenuItem : IMenuItem, IMenuItemEvents_Event
+{
 }

@@ -333,4 +333,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void remove_OnChange(IPageControlEvents_OnChangeEventHandler A_1);
 	}
+
+	/// <summary>
+	/// Coclass interface of PageControlClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4467D-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(PageControlClass))]
+	public interface PageControl : IPageControl, IPageControlEvents_Event
+	{
+	}
 }

@@ -345,3 +345,14 @@ public class PageControlSheetClass : IPageControlSheet, PageControlSheet, IContr
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnKeyPreview(IControlEvents_OnKeyPreviewEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of PageControlSheetClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4467E-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(PageControlSheetClass))]
+public interface PageControlSheet : IPageControlSheet, IControlEvents_Event
+{
+}

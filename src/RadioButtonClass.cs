@@ -341,4 +341,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void remove_OnChange(IRadioButtonEvents_OnChangeEventHandler A_1);
 	}
+
+    /// <summary>
+    /// Coclass interface of RadioButtonClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4467F-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(RadioButtonClass))]
+    public interface RadioButton : IRadioButton, IRadioButtonEvents_Event
+    {
+    }
 }

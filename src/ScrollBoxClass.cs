@@ -147,4 +147,15 @@ namespace Dorlalix.P5.Interop.Forms
         [TypeLibFunc((short)1), DispId(268)]
         public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
     }
+
+    /// <summary>
+    /// Coclass interface of ScrollBoxClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44680-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ScrollBoxClass))]
+    public interface ScrollBox : IScrollBox
+    {
+    }
 }

@@ -55,4 +55,15 @@ namespace Dorlalix.P5.Interop.Forms
         [TypeLibFunc(1), DispId(272)]
         public virtual extern void ShowFlashWindow([In] bool Show, [In] IntPtr ParentHandle = default(IntPtr));
     }
+
+    /// <summary>
+    /// Coclass interface of ShockwaveFlashClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44681-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ShockwaveFlashClass))]
+    public interface ShockwaveFlash : IShockWaveFlash
+    {
+    }
 }

@@ -323,4 +323,15 @@ namespace Dorlalix.P5.Interop.Forms
         [DispId(105), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void remove_OnHyperlink(ITermEditEvents_OnHyperlinkEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of TermEditExClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44682-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(TermEditExClass))]
+    public interface TermEditEx : ITermEdit, ITermEditEvents_Event
+    {
+    }
 }

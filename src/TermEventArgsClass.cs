@@ -21,4 +21,15 @@ namespace Dorlalix.P5.Interop.Forms
         [DispId(-6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Create([In, MarshalAs(UnmanagedType.Interface)] ITerm Term);
     }
+
+    /// <summary>
+    /// Coclass interface of TermEventArgsClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44689-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(TermEventArgsClass))]
+    public interface TermEventArgs : ITermEventArgs
+    {
+    }
 }

@@ -168,4 +168,15 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnExit(IToolbarComboBoxEvents_OnExitEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of ToolbarComboBoxClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE4468C-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(ToolbarComboBoxClass))]
+    public interface ToolbarComboBox : IToolbarComboBox, IToolbarComboBoxEvents_Event
+    {
+    }
 }

@@ -340,4 +340,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void remove_OnChange(ITrackBarEvents_OnChangeEventHandler A_1);
 	}
+
+	/// <summary>
+	/// Coclass interface of TrackBarClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44640-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(TrackBarClass))]
+	public interface TrackBar : ITrackBar, ITrackBarEvents_Event
+	{
+	}
 }

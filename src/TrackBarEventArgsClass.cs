@@ -19,4 +19,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] TrackBar TrackBar);
 	}
+
+	/// <summary>
+	/// Coclass interface of TrackBarEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE46445-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(TrackBarEventArgsClass))]
+	public interface TrackBarEventArgs : ITrackBarEventArgs
+	{
+	}
 }

@@ -27,4 +27,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-6)]
 		public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ITreeControl TreeControl, [In][MarshalAs(UnmanagedType.Interface)] ITreeListColumn Column);
 	}
+
+	/// <summary>
+	/// Coclass interface of TreeColumnEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4468D-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(TreeColumnEventArgsClass))]
+	public interface TreeColumnEventArgs : ITreeColumnEventArgs
+	{
+	}
 }

@@ -466,4 +466,15 @@ namespace Dorlalix.P5.Interop.Forms
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void remove_OnChecked(ITreeComboEvents_OnCheckedEventHandler A_1);
     }
+
+    /// <summary>
+    /// Coclass interface of TreeComboClass: its default interface and its events, under the default
+    /// interface's IID.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44674-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(TreeComboClass))]
+    public interface TreeCombo : ITreeCombo, ITreeComboEvents_Event
+    {
+    }
 }

@@ -18,4 +18,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-500)]
 		public virtual extern void CreateArgs([MarshalAs(UnmanagedType.Interface)] [In] TreeCombo Combo);
 	}
+
+	/// <summary>
+	/// Coclass interface of TreeComboEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4643D-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(TreeComboEventArgsClass))]
+	public interface TreeComboEventArgs : ITreeComboEventArgs
+	{
+	}
 }

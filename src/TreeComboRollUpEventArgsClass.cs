@@ -21,4 +21,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-6)]
 		public virtual extern void Create([MarshalAs(UnmanagedType.Interface)] [In] TreeCombo Combo, [In] bool Cancel);
 	}
+
+	/// <summary>
+	/// Coclass interface of TreeComboRollUpEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44692-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(TreeComboRollUpEventArgsClass))]
+	public interface TreeComboRollUpEventArgs : ITreeComboRollUpEventArgs
+	{
+	}
 }

@@ -21,4 +21,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-6)]
 		public virtual extern void Create([MarshalAs(UnmanagedType.Interface)] [In] ITreeControl TreeControl, [MarshalAs(UnmanagedType.Interface)] [In] ITreeListColumn Column, [MarshalAs(UnmanagedType.Interface)] [In] ITreeListNode LeftItem, [MarshalAs(UnmanagedType.Interface)] [In] ITreeListNode RightItem);
 	}
+
+	/// <summary>
+	/// Coclass interface of TreeControlCompareEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE4644B-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(TreeControlCompareEventArgsClass))]
+	public interface TreeControlCompareEventArgs : ITreeControlCompareEventArgs
+	{
+	}
 }

@@ -18,4 +18,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[DispId(-500)]
 		public virtual extern void CreateArgs([MarshalAs(UnmanagedType.Interface)] [In] ITreeControl TreeControl);
 	}
+
+	/// <summary>
+	/// Coclass interface of TreeControlEventArgsClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE46432-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(TreeControlEventArgsClass))]
+	public interface TreeControlEventArgs : ITreeControlEventArgs
+	{
+	}
 }

@@ -325,3 +325,14 @@ public class TreeListClass : TreeList, ITreeList, ITreeListEvents_Event
 	public virtual extern event ITreeListEvents_OnCheckingEventHandler OnChecking;
 	public virtual extern event ITreeListEvents_OnCheckedEventHandler OnChecked;
 }
+
+/// <summary>
+/// Coclass interface of TreeListClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE44672-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(TreeListClass))]
+public interface TreeList : ITreeList, ITreeListEvents_Event
+{
+}

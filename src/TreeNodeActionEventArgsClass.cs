@@ -28,3 +28,14 @@ public class TreeNodeActionEventArgsClass : ITreeNodeActionEventArgs, TreeNodeAc
 	[DispId(-6)]
 	public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ITreeControl TreeControl, [In][MarshalAs(UnmanagedType.Interface)] ITreeListNode Node, [In] bool AllowAction, [In] int Column = -1);
 }
+
+/// <summary>
+/// Coclass interface of TreeNodeActionEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE46435-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(TreeNodeActionEventArgsClass))]
+public interface TreeNodeActionEventArgs : ITreeNodeActionEventArgs
+{
+}

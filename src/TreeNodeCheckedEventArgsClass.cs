@@ -25,3 +25,14 @@ public class TreeNodeCheckedEventArgsClass : ITreeNodeCheckedEventArgs, TreeNode
 	[DispId(-503)]
 	public virtual extern void CreateTreeNodeCheckedEventArgs([In][MarshalAs(UnmanagedType.Interface)] ITreeControl TreeControl, [In][MarshalAs(UnmanagedType.Interface)] ITreeListNode Node, [In] bool Value);
 }
+
+/// <summary>
+/// Coclass interface of TreeNodeCheckedEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4643A-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(TreeNodeCheckedEventArgsClass))]
+public interface TreeNodeCheckedEventArgs : ITreeNodeCheckedEventArgs
+{
+}

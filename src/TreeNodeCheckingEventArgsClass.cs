@@ -32,3 +32,14 @@ public class TreeNodeCheckingEventArgsClass : ITreeNodeCheckingEventArgs, TreeNo
 	[DispId(-6)]
 	public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ITreeControl TreeControl, [In][MarshalAs(UnmanagedType.Interface)] ITreeListNode Node, [In] bool Value, [In] bool Allow);
 }
+
+/// <summary>
+/// Coclass interface of TreeNodeCheckingEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4643B-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(TreeNodeCheckingEventArgsClass))]
+public interface TreeNodeCheckingEventArgs : ITreeNodeCheckingEventArgs
+{
+}

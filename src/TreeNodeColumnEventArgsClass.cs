@@ -25,3 +25,14 @@ public class TreeNodeColumnEventArgsClass : ITreeNodeColumnEventArgs, TreeNodeCo
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void CreateTreeNodeColumnArgs([In][MarshalAs(UnmanagedType.Interface)] ITreeControl TreeControl, [In][MarshalAs(UnmanagedType.Interface)] ITreeListNode Node, [In] int Column);
 }
+
+/// <summary>
+/// Coclass interface of TreeNodeColumnEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE46437-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(TreeNodeColumnEventArgsClass))]
+public interface TreeNodeColumnEventArgs : ITreeNodeColumnEventArgs
+{
+}

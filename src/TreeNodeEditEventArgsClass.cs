@@ -25,3 +25,14 @@ public class TreeNodeEditEventArgsClass : ITreeNodeEditEventArgs, TreeNodeEditEv
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ITreeControl TreeControl, [In][MarshalAs(UnmanagedType.Interface)] ITreeListNode Node, [In][MarshalAs(UnmanagedType.BStr)] string Text, [In] int Column = -1);
 }
+
+/// <summary>
+/// Coclass interface of TreeNodeEditEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE46436-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(TreeNodeEditEventArgsClass))]
+public interface TreeNodeEditEventArgs : ITreeNodeEditEventArgs
+{
+}

@@ -25,3 +25,14 @@ public class TreeNodeEventArgsClass : ITreeNodeEventArgs, TreeNodeEventArgs
 	[DispId(-501)]
 	public virtual extern void CreateTreeNodeArgs([In][MarshalAs(UnmanagedType.Interface)] ITreeControl TreeControl, [In][MarshalAs(UnmanagedType.Interface)] ITreeListNode Node);
 }
+
+/// <summary>
+/// Coclass interface of TreeNodeEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE46433-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(TreeNodeEventArgsClass))]
+public interface TreeNodeEventArgs : ITreeNodeEventArgs
+{
+}

@@ -34,3 +34,14 @@ public class TreeNodeGetHintEventArgsClass : ITreeNodeGetHintEventArgs, TreeNode
 	[DispId(-6)]
 	public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ITreeControl TreeControl, [In][MarshalAs(UnmanagedType.Interface)] ITreeListNode Node, [In] int Column, [In][MarshalAs(UnmanagedType.BStr)] string Text);
 }
+
+/// <summary>
+/// Coclass interface of TreeNodeGetHintEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE46438-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(TreeNodeGetHintEventArgsClass))]
+public interface TreeNodeGetHintEventArgs : ITreeNodeGetHintEventArgs
+{
+}

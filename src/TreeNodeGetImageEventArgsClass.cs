@@ -19,3 +19,14 @@ public class TreeNodeGetImageEventArgsClass : ITreeNodeGetImageEventArgs, TreeNo
 	[DispId(-6)]
 	public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] ITreeListNode Node, [In] int Result);
 }
+
+/// <summary>
+/// Coclass interface of TreeNodeGetImageEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE46439-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(TreeNodeGetImageEventArgsClass))]
+public interface TreeNodeGetImageEventArgs : ITreeNodeGetImageEventArgs
+{
+}

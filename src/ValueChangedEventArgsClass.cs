@@ -19,3 +19,14 @@ public class ValueChangedEventArgsClass : IValueChangedEventArgs, ValueChangedEv
 	[DispId(-6)]
 	public virtual extern void Create([In] int ValueDelta);
 }
+
+/// <summary>
+/// Coclass interface of ValueChangedEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE46426-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(ValueChangedEventArgsClass))]
+public interface ValueChangedEventArgs : IValueChangedEventArgs
+{
+}

@@ -24,3 +24,14 @@ public class WebBrowserBeforeNavigateEventArgsClass : IWebBrowserBeforeNavigateE
 	[DispId(-6)]
 	public virtual extern void Create([In][MarshalAs(UnmanagedType.BStr)] string Url, [In] int Flags, [In][MarshalAs(UnmanagedType.BStr)] string TargetFrameName, [In][MarshalAs(UnmanagedType.BStr)] string Headers, [In] bool Cancel);
 }
+
+/// <summary>
+/// Coclass interface of WebBrowserBeforeNavigateEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4502A-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(WebBrowserBeforeNavigateEventArgsClass))]
+public interface WebBrowserBeforeNavigateEventArgs : IWebBrowserBeforeNavigateEventArgs
+{
+}

@@ -369,3 +369,14 @@ public class WebBrowserBoxClass : IWebBrowserBox, WebBrowserBox, IWebBrowserBoxE
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void remove_OnDocumentComplete(IWebBrowserBoxEvents_OnDocumentCompleteEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of WebBrowserBoxClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE44670-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(WebBrowserBoxClass))]
+public interface WebBrowserBox : IWebBrowserBox, IWebBrowserBoxEvents_Event
+{
+}

@@ -19,3 +19,14 @@ public class WebBrowserUrlEventArgsClass : IWebBrowserUrlEventArgs, WebBrowserUr
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void CreateArgs([In][MarshalAs(UnmanagedType.BStr)] string Url);
 }
+
+/// <summary>
+/// Coclass interface of WebBrowserUrlEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE4469F-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(WebBrowserUrlEventArgsClass))]
+public interface WebBrowserUrlEventArgs : IWebBrowserUrlEventArgs
+{
+}

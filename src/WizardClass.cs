@@ -344,3 +344,14 @@ public class WizardClass : IWizard, Wizard, IWizardEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void remove_OnMouseWheel(IWizardEvents_OnMouseWheelEventHandler A_1);
 }
+
+/// <summary>
+/// Coclass interface of WizardClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE446AB-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(WizardClass))]
+public interface Wizard : IWizard, IWizardEvents_Event
+{
+}

@@ -19,3 +19,14 @@ public class WizardNavigationEventArgsClass : IWizardNavigationEventArgs, Wizard
 	[DispId(-6)]
 	public virtual extern void Create([In] int GotoPage);
 }
+
+/// <summary>
+/// Coclass interface of WizardNavigationEventArgsClass: its default interface and its events, under the default
+/// interface's IID.
+/// </summary>
+[ComImport]
+[Guid("ACE446AF-23ED-4036-9FF0-064D455EFE48")]
+[CoClass(typeof(WizardNavigationEventArgsClass))]
+public interface WizardNavigationEventArgs : IWizardNavigationEventArgs
+{
+}

@@ -361,4 +361,15 @@ namespace Dorlalix.P5.Interop.Forms
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void remove_OnPageAccessible(IWizardPageEvents_OnPageAccessibleEventHandler A_1);
 	}
+
+	/// <summary>
+	/// Coclass interface of WizardPageClass: its default interface and its events, under the default
+	/// interface's IID.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44686-23ED-4036-9FF0-064D455EFE48")]
+	[CoClass(typeof(WizardPageClass))]
+	public interface WizardPage : IWizardPage, IWizardPageEvents_Event
+	{
+	}
 }

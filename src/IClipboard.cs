@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Forms
+{
+	/// <summary>
+	/// Default interface of ClipboardClass: the members that the coclass declares, in its order, with the
+	/// same DispIds and marshalling.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44612-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType((short)4160)]
+	public interface IClipboard
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12d)]
+		bool HasText();
+	}
+}

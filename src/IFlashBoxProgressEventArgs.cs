@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace Dorlalix.P5.Interop.Forms
+{
+	/// <summary>
+	/// Default interface of FlashBoxProgressEventArgsClass: the members that the coclass declares, in its order, with the
+	/// same DispIds and marshalling.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44629-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType((short)4160)]
+	public interface IFlashBoxProgressEventArgs : IEventArgs
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(-6)]
+		void Create([In] int Percent);
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Forms
+{
+	/// <summary>
+	/// Default interface of KeyEventArgsClass: the members that the coclass declares, in its order, with the
+	/// same DispIds and marshalling.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE44648-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType((short)4160)]
+	public interface IKeyEventArgs : IEventArgs
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(-6)]
+		void Create([In] int Key, [In] int ShiftState);
+	}
+}

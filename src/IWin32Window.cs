@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Forms
+{
+	[ComImport]
+	[Guid("ACE446D8-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType((short)4160)]
+	public interface IWin32Window
+	{
+	}
+}

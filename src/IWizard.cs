@@ -1,0 +1,225 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Drawing;
+using Dorlalix.P5.Interop.Fore;
+using Dorlalix.P5.Interop.MsXml2;
+
+namespace Dorlalix.P5.Interop.Forms
+{
+	/// <summary>
+	/// Default interface of WizardClass: the members that the coclass declares, in its order, with the
+	/// same DispIds and marshalling.
+	/// </summary>
+	[ComImport]
+	[Guid("ACE446AB-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType((short)4160)]
+	public interface IWizard : IControl
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(105)]
+		[TypeLibFunc(1)]
+		void Save([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(106)]
+		[TypeLibFunc(1)]
+		void Load([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(107)]
+		[TypeLibFunc(1)]
+		void AddChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(108)]
+		[TypeLibFunc(1)]
+		void RemoveChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(110)]
+		[TypeLibFunc(1)]
+		void BindComponents([In][MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(111)]
+		[TypeLibFunc(1)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetEvent([In] int EventDispId);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(152)]
+		[TypeLibFunc(1)]
+		void SetEvent([In] int EventDispId, [In][MarshalAs(UnmanagedType.BStr)] string EventName, [In][MarshalAs(UnmanagedType.BStr)] string EventValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(113)]
+		[TypeLibFunc(1)]
+		void ResolveNames([In][MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(114)]
+		[TypeLibFunc(1)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		IComponent ResolveName([In][MarshalAs(UnmanagedType.BStr)] string Name);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(116)]
+		[TypeLibFunc(1)]
+		void AfterLoad();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(118)]
+		[TypeLibFunc(1)]
+		void FreeConnectionPoint([In] bool DoFreeComponent);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(151)]
+		[TypeLibFunc(1)]
+		void BeforeLoad();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(153)]
+		[TypeLibFunc(1)]
+		void SetParent([In][MarshalAs(UnmanagedType.Interface)] IControl Parent);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(154)]
+		[TypeLibFunc(1)]
+		void SaveChildList();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(155)]
+		[TypeLibFunc(1)]
+		void AfterCreateForm();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(156)]
+		[TypeLibFunc(1)]
+		bool CheckEventAvailable([In] int EventDispId);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(158)]
+		[TypeLibFunc(1)]
+		void TestDefault([In][Out] ref bool Default, [In][Out] ref bool Cancel);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(159)]
+		[TypeLibFunc(1)]
+		void LockChildsUpdate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(160)]
+		[TypeLibFunc(1)]
+		void UnlockChildsUpdate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(161)]
+		[TypeLibFunc(1)]
+		void OnBeforeFree();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(222)]
+		void BringToFront();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(223)]
+		void SendToBack();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(224)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		IPoint ClientToScreen([In] int X, [In] int Y);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(225)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		IPoint ScreenToClient([In] int X, [In] int Y);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(226)]
+		[TypeLibFunc(65)]
+		int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(227)]
+		[TypeLibFunc(65)]
+		void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(228)]
+		[TypeLibFunc(65)]
+		void InternalPreRecreateWindow();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(229)]
+		[TypeLibFunc(65)]
+		void InternalPostRecreateWindow();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(230)]
+		[TypeLibFunc(65)]
+		bool WantProcessMouseMessage([In] int X, [In] int Y);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(234)]
+		void DoDragDrop([In][MarshalAs(UnmanagedType.Struct)] object Data, [In][ComAliasName("Dorlalix.P5.Interop.Forms.DragDropEffects")] DragDropEffects AllowedEffects, [In] bool Immediate = false, [In][ComAliasName("Dorlalix.P5.Interop.Forms.DragDropFormat")] DragDropFormat Format = DragDropFormat.ddfUser);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(250)]
+		void SetFocus();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(251)]
+		[TypeLibFunc(1)]
+		void LockAlign([In] bool Value);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(253)]
+		[TypeLibFunc(1)]
+		tagRECT GetRect();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(255)]
+		[TypeLibFunc(1)]
+		bool PreTranslateMessage([In] IntPtr pMsg);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(258)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GxImage GetImage();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(259)]
+		[TypeLibFunc(1)]
+		void PaintControl([In] IntPtr Handle, [In] IntPtr DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(261)]
+		[TypeLibFunc(1)]
+		bool NetPreTranslateMessage([In] IntPtr pMsg);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(262)]
+		[TypeLibFunc(1)]
+		void NetSubclassWindow([In] IntPtr hWnd);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(264)]
+		[TypeLibFunc(65)]
+		int OnWndMessage([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(266)]
+		[TypeLibFunc(1)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[SpecialName]
+		IControl get_ControlByHandle([In] IntPtr Handle);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(268)]
+		[TypeLibFunc(1)]
+		[SpecialName]
+		bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
+	}
+}

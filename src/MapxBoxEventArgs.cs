@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Forms
+{
+	[ComImport]
+	[Guid("ACE46431-23ED-4036-9FF0-064D455EFE48")]
+	public interface MapxBoxEventArgs : IMapxBoxEventArgs
+	{
+	}
+}
