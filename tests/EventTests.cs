@@ -172,11 +172,10 @@ public class EventTests
         Assert.False(control.IsPointReferenced(typeof(ITimerEvents)));
     }
 
-    /// <summary>IListViewEvents' provider and every provider whose Dispose calls its own Finalize.</summary>
+    /// <summary>Every provider that declares its own Finalize (a destructor or a public method), which its Dispose runs.</summary>
     public static IEnumerable<object[]> DetachingProviders =>
-        Forms.GetTypes().Where(t => t.Name == "IListViewEvents_EventProvider" ||
-                t.Name.EndsWith("_EventProvider") && t.GetMethod("Finalize",
-                    BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null) != null)
+        Forms.GetTypes().Where(t => t.Name.EndsWith("_EventProvider") && t.GetMethod("Finalize",
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null) != null)
             .Select(t => new object[] { t.FullName });
 
     [Theory]
