@@ -172,7 +172,9 @@ namespace Dorlalix.P5.Interop.Forms
         [DispId(210)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Update();
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event IActionItemEvents_OnExecuteEventHandler OnExecute;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event IActionItemEvents_OnUpdateEventHandler OnUpdate;
     }
 

@@ -170,7 +170,9 @@ namespace Dorlalix.P5.Interop.Forms
         [DispId(205)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RemoveAction([MarshalAs(UnmanagedType.Interface), In] ActionItem Action);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event IActionListEvents_OnExecuteEventHandler OnExecute;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event IActionListEvents_OnUpdateEventHandler OnUpdate;
     }
 

@@ -251,85 +251,85 @@ namespace Dorlalix.P5.Interop.Forms
         /// </summary>
         [DispId(0x199), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc((short) 0x40)]
         public virtual extern void set_Hyperlink([In] int TermIndex, [In] bool Result);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnEnter(ITermEditEvents_OnEnterEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnEnter(ITermEditEvents_OnEnterEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnExit(ITermEditEvents_OnExitEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnExit(ITermEditEvents_OnExitEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyDown(ITermEditEvents_OnKeyDownEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyDown(ITermEditEvents_OnKeyDownEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyPress(ITermEditEvents_OnKeyPressEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyPress(ITermEditEvents_OnKeyPressEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyUp(ITermEditEvents_OnKeyUpEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyUp(ITermEditEvents_OnKeyUpEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseWheel(ITermEditEvents_OnMouseWheelEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseWheel(ITermEditEvents_OnMouseWheelEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnClick(ITermEditEvents_OnClickEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnClick(ITermEditEvents_OnClickEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDblClick(ITermEditEvents_OnDblClickEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDblClick(ITermEditEvents_OnDblClickEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseDown(ITermEditEvents_OnMouseDownEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseDown(ITermEditEvents_OnMouseDownEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseUp(ITermEditEvents_OnMouseUpEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseUp(ITermEditEvents_OnMouseUpEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseMove(ITermEditEvents_OnMouseMoveEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseMove(ITermEditEvents_OnMouseMoveEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDragDrop(ITermEditEvents_OnDragDropEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDragDrop(ITermEditEvents_OnDragDropEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDragEnter(ITermEditEvents_OnDragEnterEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDragEnter(ITermEditEvents_OnDragEnterEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDragLeave(ITermEditEvents_OnDragLeaveEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDragLeave(ITermEditEvents_OnDragLeaveEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDragOver(ITermEditEvents_OnDragOverEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDragOver(ITermEditEvents_OnDragOverEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnBeginDrag(ITermEditEvents_OnBeginDragEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnBeginDrag(ITermEditEvents_OnBeginDragEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyPreview(ITermEditEvents_OnKeyPreviewEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyPreview(ITermEditEvents_OnKeyPreviewEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChange(ITermEditEvents_OnChangeEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChange(ITermEditEvents_OnChangeEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnParseTerm(ITermEditEvents_OnParseTermEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnParseTerm(ITermEditEvents_OnParseTermEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnHyperlink(ITermEditEvents_OnHyperlinkEventHandler A_1);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x69)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnHyperlink(ITermEditEvents_OnHyperlinkEventHandler A_1);
     }
 

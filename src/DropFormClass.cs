@@ -166,7 +166,9 @@ namespace Dorlalix.P5.Interop.Forms
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RollUp();
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event IDropFormEvents_OnDropDownEventHandler OnDropDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event IDropFormEvents_OnRollUpEventHandler OnRollUp;
     }
 

@@ -295,26 +295,47 @@ public class IntegerEditClass : IIntegerEdit, IntegerEdit, IIntegerEditEvents_Ev
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(317)]
     public extern virtual void Undo();
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnEnterEventHandler OnEnter;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnExitEventHandler OnExit;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnKeyDownEventHandler OnKeyDown;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnKeyPressEventHandler OnKeyPress;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnKeyUpEventHandler OnKeyUp;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnMouseWheelEventHandler OnMouseWheel;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnClickEventHandler OnClick;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnDblClickEventHandler OnDblClick;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnMouseDownEventHandler OnMouseDown;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnMouseUpEventHandler OnMouseUp;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnMouseMoveEventHandler OnMouseMove;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnDragDropEventHandler OnDragDrop;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnDragEnterEventHandler OnDragEnter;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnDragLeaveEventHandler OnDragLeave;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnDragOverEventHandler OnDragOver;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnBeginDragEventHandler OnBeginDrag;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnKeyPreviewEventHandler OnKeyPreview;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnChangeEventHandler OnChange;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnSpinUpEventHandler OnSpinUp;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnSpinDownEventHandler OnSpinDown;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IIntegerEditEvents_OnValueChangeEventHandler OnValueChange;
 }
 

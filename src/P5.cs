@@ -175,73 +175,73 @@ public class MenuButtonClass : IMenuButton, MenuButton, IMenuButtonEvents_Event
 	[DispId(268), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
 
 	public virtual extern bool get_PreTranslateAccel([In] nint hWnd, [In] int Message, [In] long wParam, [In] long lParam);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnEnter(IMenuButtonEvents_OnEnterEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnEnter(IMenuButtonEvents_OnEnterEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnExit(IMenuButtonEvents_OnExitEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnExit(IMenuButtonEvents_OnExitEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnKeyDown(IMenuButtonEvents_OnKeyDownEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnKeyDown(IMenuButtonEvents_OnKeyDownEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnKeyPress(IMenuButtonEvents_OnKeyPressEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnKeyPress(IMenuButtonEvents_OnKeyPressEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnKeyUp(IMenuButtonEvents_OnKeyUpEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnKeyUp(IMenuButtonEvents_OnKeyUpEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnMouseWheel(IMenuButtonEvents_OnMouseWheelEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnMouseWheel(IMenuButtonEvents_OnMouseWheelEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnClick(IMenuButtonEvents_OnClickEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnClick(IMenuButtonEvents_OnClickEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnDblClick(IMenuButtonEvents_OnDblClickEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnDblClick(IMenuButtonEvents_OnDblClickEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnMouseDown(IMenuButtonEvents_OnMouseDownEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnMouseDown(IMenuButtonEvents_OnMouseDownEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnMouseUp(IMenuButtonEvents_OnMouseUpEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnMouseUp(IMenuButtonEvents_OnMouseUpEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnMouseMove(IMenuButtonEvents_OnMouseMoveEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnMouseMove(IMenuButtonEvents_OnMouseMoveEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnDragDrop(IMenuButtonEvents_OnDragDropEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnDragDrop(IMenuButtonEvents_OnDragDropEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnDragEnter(IMenuButtonEvents_OnDragEnterEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnDragEnter(IMenuButtonEvents_OnDragEnterEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnDragLeave(IMenuButtonEvents_OnDragLeaveEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnDragLeave(IMenuButtonEvents_OnDragLeaveEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnDragOver(IMenuButtonEvents_OnDragOverEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnDragOver(IMenuButtonEvents_OnDragOverEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnBeginDrag(IMenuButtonEvents_OnBeginDragEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnBeginDrag(IMenuButtonEvents_OnBeginDragEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void add_OnKeyPreview(IMenuButtonEvents_OnKeyPreviewEventHandler A_1);
-    [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_OnKeyPreview(IMenuButtonEvents_OnKeyPreviewEventHandler A_1);
 }
 
@@ -315,6 +315,7 @@ public class MenuItemClass : IMenuItem, MenuItem, IMenuItemEvents_Event
     /// </summary>
     [DispId(210), MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Click();
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern event IMenuItemEvents_OnClickEventHandler OnClick;
 }
 

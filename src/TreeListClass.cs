@@ -284,45 +284,85 @@ public class TreeListClass : TreeList, ITreeList, ITreeListEvents_Event
 	[DispId(400)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void ShowFindDialog();
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnGetNodeImageEventHandler OnGetNodeImage;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnGetNodeStateImageEventHandler OnGetNodeStateImage;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnCompareItemsEventHandler OnCompareItems;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnFocusedChangingEventHandler OnFocusedChanging;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnSelectingEventHandler OnSelecting;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnSelectedEventHandler OnSelected;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnUnselectingEventHandler OnUnselecting;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnUnselectedEventHandler OnUnselected;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnEnterEventHandler OnEnter;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnExitEventHandler OnExit;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnKeyDownEventHandler OnKeyDown;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnKeyPressEventHandler OnKeyPress;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnKeyUpEventHandler OnKeyUp;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnMouseWheelEventHandler OnMouseWheel;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnClickEventHandler OnClick;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnDblClickEventHandler OnDblClick;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnMouseDownEventHandler OnMouseDown;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnMouseUpEventHandler OnMouseUp;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnMouseMoveEventHandler OnMouseMove;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnDragDropEventHandler OnDragDrop;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnDragEnterEventHandler OnDragEnter;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnDragLeaveEventHandler OnDragLeave;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnDragOverEventHandler OnDragOver;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnBeginDragEventHandler OnBeginDrag;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnKeyPreviewEventHandler OnKeyPreview;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnAddedEventHandler OnAdded;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnDeletingEventHandler OnDeleting;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnColumnClickEventHandler OnColumnClick;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnCollapsingEventHandler OnCollapsing;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnCollapsedEventHandler OnCollapsed;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnEditingEventHandler OnEditing;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnEditedEventHandler OnEdited;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnExpandingEventHandler OnExpanding;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnExpandedEventHandler OnExpanded;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnFocusedChangedEventHandler OnFocusedChanged;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnSelectionChangedEventHandler OnSelectionChanged;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnHoverEventHandler OnHover;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnGetHintEventHandler OnGetHint;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnCheckingEventHandler OnChecking;
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern event ITreeListEvents_OnCheckedEventHandler OnChecked;
 }
 
