@@ -1333,39 +1333,44 @@ namespace Dorlalix.P5.Interop.Forms
 		}
 
 		/// <summary>
-		/// Runs the finalization logic directly, then tells the runtime not to run it again when
-		/// this object is collected. The order matters: suppressing first and then failing inside
-		/// Finalize would leave no later chance to run it.
+		/// Runs the teardown directly, then tells the runtime not to finalize this object when it
+		/// is collected. The order matters: suppressing first and then failing inside the teardown
+		/// would leave no later chance to run it.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseAllSinks();
 			GC.SuppressFinalize(this);
 		}
 
-		/// <summary>
-		/// Detaches every sink still advised and releases the connection point, under the same lock
-		/// as add and remove. Nothing is done when no point is held.
-		/// </summary>
-		public void Finalize()
+		private void ReleaseAllSinks()
 		{
-			System.Threading.Monitor.Enter(this);
+			Monitor.Enter(this);
 			try
 			{
-				if (null != m_ConnectionPoint)
+				if (m_ConnectionPoint != null)
 				{
-					foreach (ITermEditEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					try
 					{
-						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (ITermEditEvents_SinkHelper aTermEditEvents_SinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(aTermEditEvents_SinkHelper.m_dwCookie);
+							}
+						}
 					}
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-					m_ConnectionPoint = null;
-					m_aEventSinkHelpers = null;
+					finally
+					{
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
 				}
 			}
 			finally
 			{
-				System.Threading.Monitor.Exit(this);
+				Monitor.Exit(this);
 			}
 		}
 	}
