@@ -377,7 +377,23 @@ namespace Dorlalix.P5.Interop.Forms
 
     public void Dispose()
     {
-      // This only suppresses finalization and detaches no sinks.
+      // Detaches every remaining sink, releases the connection point, then suppresses finalization.
+      Monitor.Enter(this);
+      try
+      {
+        if (this.m_ConnectionPoint != null)
+        {
+          foreach (IFontDialogEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
+          this.m_aEventSinkHelpers = null;
+        }
+      }
+      finally
+      {
+        Monitor.Exit(this);
+      }
       GC.SuppressFinalize(this);
     }
   }
