@@ -1505,12 +1505,36 @@ namespace Dorlalix.P5.Interop.Forms
 		}
 
 		/// <summary>
-		/// Dispose only suppresses finalization. It neither unadvises the helpers nor releases the
-		/// connection point; those happen only through the remove methods, when the last handler
-		/// goes.
+		/// Dispose unadvises every remaining helper, releases the connection point wrapper and
+		/// clears both fields, then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int index = 0;
+						while (index < count)
+						{
+							IDateTimePickerEvents_SinkHelper sinkHelper = (IDateTimePickerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							index++;
+						}
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
