@@ -1619,26 +1619,18 @@ namespace Dorlalix.P5.Interop.Forms
 
 		public void Dispose()
 		{
-			this.Finalize();
-			System.GC.SuppressFinalize(this);
-		}
-
-		/// <summary>
-		/// Detaches every sink still advised and releases the connection point, under the same lock
-		/// as add and remove. Nothing is done when no point is held.
-		/// </summary>
-		public void Finalize()
-		{
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (null != m_ConnectionPoint)
+				if (m_ConnectionPoint != null)
 				{
-					foreach (IFormEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					int l_nCount = m_aEventSinkHelpers.Count;
+					for (int l_i = 0; l_i < l_nCount; l_i ++)
 					{
-						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						IFormEvents_SinkHelper l_sinker = (IFormEvents_SinkHelper)m_aEventSinkHelpers[l_i];
+						m_ConnectionPoint.Unadvise(l_sinker.m_dwCookie);
 					}
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
 					m_ConnectionPoint = null;
 					m_aEventSinkHelpers = null;
 				}
@@ -1647,6 +1639,7 @@ namespace Dorlalix.P5.Interop.Forms
 			{
 				System.Threading.Monitor.Exit(this);
 			}
+			System.GC.SuppressFinalize(this);
 		}
 	}
 }
