@@ -932,36 +932,20 @@ namespace Dorlalix.P5.Interop.Forms
     //*************************************************************************************************
     public void Dispose()
     {
-      this.Finalize();
+      lock (this)
+      {
+        if (m_ConnectionPoint != null)
+        {
+          foreach (IImageBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       // Finalization is suppressed after the cleanup has run, so the finalizer does not run it a
       // second time.
       GC.SuppressFinalize(this);
-    }
-
-    /// <summary>
-    /// Detaches every sink still advised and releases the connection point, under the same lock
-    /// as add and remove. Nothing is done when no point is held.
-    /// </summary>
-    public void Finalize()
-    {
-        System.Threading.Monitor.Enter(this);
-        try
-        {
-            if (null != m_ConnectionPoint)
-            {
-                foreach (IImageBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
-                {
-                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
-        }
-        finally
-        {
-            System.Threading.Monitor.Exit(this);
-        }
     }
     //*************************************************************************************************
     #endregion
