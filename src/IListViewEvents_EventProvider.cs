@@ -2022,7 +2022,13 @@ namespace Dorlalix.P5.Interop.Forms
 		{
 			// This runs only when Dispose was not called, because Dispose suppresses finalization.
 			// It detaches whatever helpers are still registered.
-			ReleaseSinkHelpers();
+			try
+			{
+				ReleaseSinkHelpers();
+			}
+			catch (Exception)
+			{
+			}
 		}
 
 		/// <summary>
