@@ -566,35 +566,34 @@ namespace Dorlalix.P5.Interop.Forms
 
         public void Dispose()
         {
-            this.Finalize();
-            // Suppressing finalization after the explicit call keeps the collector from running
-            // the finalizer a second time.
+            this.DisconnectAllSinks();
+            // Suppressing finalization after the explicit cleanup keeps the collector from running
+            // the finalizer as well.
             GC.SuppressFinalize(this);
         }
 
         /// <summary>
-        /// Detaches every sink still advised and releases the connection point, under the same lock
-        /// as add and remove. Nothing is done when no point is held.
+        /// Unadvises every registered sink and releases the connection point.
         /// </summary>
-        public void Finalize()
+        private void DisconnectAllSinks()
         {
-            System.Threading.Monitor.Enter(this);
+            Monitor.Enter(this);
             try
             {
-                if (null != m_ConnectionPoint)
+                if (this.m_ConnectionPoint != null)
                 {
-                    foreach (ISplitterEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    foreach (ISplitterEvents_SinkHelper helper in this.m_aEventSinkHelpers)
                     {
-                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = (IConnectionPoint) null;
+                    this.m_aEventSinkHelpers = (ArrayList) null;
                 }
             }
             finally
             {
-                System.Threading.Monitor.Exit(this);
+                Monitor.Exit(this);
             }
         }
 
