@@ -127,39 +127,30 @@ namespace Dorlalix.P5.Interop.Forms
 		#region IDisposable Members
 
 		/// <summary>
-		/// Runs the finalizer body directly, then suppresses finalisation so cleanup happens only
-		/// once.
+		/// Detaches every sink and releases the connection point, then suppresses finalisation so
+		/// cleanup happens only once.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
-			GC.SuppressFinalize(this);
-		}
-
-		/// <summary>
-		/// Detaches every sink still advised and releases the connection point, under the same lock
-		/// as add and remove. Nothing is done when no point is held.
-		/// </summary>
-		public void Finalize()
-		{
-			System.Threading.Monitor.Enter(this);
+			Monitor.Enter(this);
 			try
 			{
-				if (null != m_ConnectionPoint)
+				if (null != this.m_ConnectionPoint)
 				{
-					foreach (IToolbarButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					foreach (IToolbarButtonEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
 					{
-						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					}
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-					m_ConnectionPoint = null;
-					m_aEventSinkHelpers = null;
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
 				}
 			}
 			finally
 			{
-				System.Threading.Monitor.Exit(this);
+				Monitor.Exit(this);
 			}
+			GC.SuppressFinalize(this);
 		}
 
 		#endregion
