@@ -498,38 +498,37 @@ namespace Dorlalix.P5.Interop.Forms
 		#region IDisposable Members
 
 		/// <summary>
-		/// Runs the finalizer body directly, then suppresses finalisation so cleanup does not run
-		/// twice.
+		/// Unadvises all sinks and releases the connection point, then suppresses finalisation so
+		/// cleanup does not run twice.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			this.ReleaseSinks();
 			GC.SuppressFinalize(this);
 		}
 
-		/// <summary>
-		/// Detaches every sink still advised and releases the connection point, under the same lock
-		/// as add and remove. Nothing is done when no point is held.
-		/// </summary>
-		public void Finalize()
+		private void ReleaseSinks()
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			Monitor.Enter(this);
+			try 
 			{
-				if (null != m_ConnectionPoint)
+				if (null != this.m_ConnectionPoint) 
 				{
-					foreach (IToolbarComboBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					if (null != this.m_aEventSinkHelpers) 
 					{
-						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						foreach (IToolbarComboBoxEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) 
+						{
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						this.m_aEventSinkHelpers = null;
 					}
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-					m_ConnectionPoint = null;
-					m_aEventSinkHelpers = null;
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
 				}
 			}
-			finally
+			finally 
 			{
-				System.Threading.Monitor.Exit(this);
+				Monitor.Exit(this);
 			}
 		}
 
