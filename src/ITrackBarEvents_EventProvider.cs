@@ -1349,8 +1349,8 @@ namespace Dorlalix.P5.Interop.Forms
 		}
 
 		/// <summary>
-		/// Sinks stay advised and the connection point stays referenced after this call. Only the
-		/// remove_ methods unadvise sinks and release the connection point.
+		/// Unadvises every remaining sink and releases the connection point, leaving the provider
+		/// in its never-connected state.
 		/// </summary>
 		public void Dispose()
 		{
