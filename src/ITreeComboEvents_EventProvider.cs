@@ -2850,33 +2850,40 @@ namespace Dorlalix.P5.Interop.Forms
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
-
-		/// <summary>
-		/// Detaches every sink still advised and releases the connection point, under the same lock
-		/// as add and remove. Nothing is done when no point is held.
-		/// </summary>
-		public void Finalize()
+		~ITreeComboEvents_EventProvider()
 		{
-			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (null != m_ConnectionPoint)
+				Cleanup();
+			}
+			catch(Exception)
+			{
+			}
+		}
+		private void Cleanup()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if(m_ConnectionPoint != null)
 				{
-					foreach (ITreeComboEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					int count = m_aEventSinkHelpers.Count;
+					for(int index = 0; index < count; index++)
 					{
+						ITreeComboEvents_SinkHelper sinkHelper = (ITreeComboEvents_SinkHelper) m_aEventSinkHelpers[index];
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					}
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
 					m_ConnectionPoint = null;
 					m_aEventSinkHelpers = null;
 				}
 			}
 			finally
 			{
-				System.Threading.Monitor.Exit(this);
+				Monitor.Exit(this);
 			}
 		}
 	}
