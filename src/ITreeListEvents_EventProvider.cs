@@ -2659,38 +2659,36 @@ namespace Dorlalix.P5.Interop.Forms
             }
         }
 
-        public void Dispose()
+        private void ReleaseSinks()
         {
-            this.Finalize();
-            // Runs after Finalize, so the garbage collector will not finalize this instance again
-            // once Dispose has run.
-            GC.SuppressFinalize(this);
-        }
-
-        /// <summary>
-        /// Detaches every sink still advised and releases the connection point, under the same lock
-        /// as add and remove. Nothing is done when no point is held.
-        /// </summary>
-        public void Finalize()
-        {
-            System.Threading.Monitor.Enter(this);
+            Monitor.Enter(this);
             try
             {
-                if (null != m_ConnectionPoint)
+                if (this.m_ConnectionPoint != null)
                 {
-                    foreach (ITreeListEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index = (index + 1))
                     {
-                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        ITreeListEvents_SinkHelper sinkHelper = (ITreeListEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
+                    Marshal.ReleaseComObject((System.Object)this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
                 }
             }
             finally
             {
-                System.Threading.Monitor.Exit(this);
+                Monitor.Exit(this);
             }
+        }
+
+        public void Dispose()
+        {
+            this.ReleaseSinks();
+            // Runs after the sinks are released, so the garbage collector will not finalize this
+            // instance once Dispose has run.
+            GC.SuppressFinalize(this);
         }
 
 #endregion ' Methods '
