@@ -367,14 +367,14 @@ public interface ITreeListNode : IAutoSize
 	}
 
 	/// <summary>
-	/// DispId -516 is the standard COM enumerator id, which lets foreach walk the node's items.
+	/// DispId -4 is the standard COM enumerator id, which lets foreach walk the node's items.
 	/// </summary>
-	[DispId(-516)]
-	IEnumerator<object> _NewEnum
+	[DispId(-4)]
+	System.Collections.IEnumerator _NewEnum
 	{
-		[DispId(-516)]
+		[DispId(-4)]
 		[TypeLibFunc(1)]
-		[return: MarshalAs(UnmanagedType.Interface)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
 		get;
 	}
 
