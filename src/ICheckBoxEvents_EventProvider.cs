@@ -1222,6 +1222,9 @@ internal sealed partial class ICheckBoxEvents_EventProvider:
 				m_aEventSinkHelpers = null;
 			}
 		}
+		catch (Exception)
+		{
+		}
 		finally
 		{
 			System.Threading.Monitor.Exit(this);

@@ -1381,6 +1381,9 @@ namespace Dorlalix.P5.Interop.Forms
 					m_aEventSinkHelpers = null;
 				}
 			}
+			catch (Exception)
+			{
+			}
 			finally
 			{
 				System.Threading.Monitor.Exit(this);
