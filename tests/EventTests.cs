@@ -172,15 +172,12 @@ public class EventTests
         Assert.False(control.IsPointReferenced(typeof(ITimerEvents)));
     }
 
-    /// <summary>Every provider that declares its own Finalize (a destructor or a public method), which its Dispose runs.</summary>
-    public static IEnumerable<object[]> DetachingProviders =>
-        Forms.GetTypes().Where(t => t.Name.EndsWith("_EventProvider") && t.GetMethod("Finalize",
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null) != null)
-            .Select(t => new object[] { t.FullName });
+    public static IEnumerable<object[]> Providers =>
+        Forms.GetTypes().Where(t => t.Name.EndsWith("_EventProvider")).Select(t => new object[] { t.FullName });
 
     [Theory]
-    [MemberData(nameof(DetachingProviders))]
-    public void DisposeOfADetachingProviderLeavesNothingAdvised(string providerName)
+    [MemberData(nameof(Providers))]
+    public void DisposeOfAProviderLeavesNothingAdvised(string providerName)
     {
         var eventInterface = Forms.GetType(providerName, true).GetInterfaces()
             .Single(i => i.IsDefined(typeof(ComEventInterfaceAttribute), false));
@@ -199,5 +196,30 @@ public class EventTests
         foreach (var add in adds)
             control.Raise(source, add.Name.Substring("add_".Length), new object(), null);
         Assert.Empty(calls);
+    }
+
+    public static IEnumerable<object[]> FinalizedProviders =>
+        Forms.GetTypes().Where(t => t.Name.EndsWith("_EventProvider") && t.GetMethod("Finalize",
+                BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null) != null)
+            .Select(t => new object[] { t.FullName });
+
+    /// <summary>A provider never disposed is finalized after its control has dropped the connection.</summary>
+    [Theory]
+    [MemberData(nameof(FinalizedProviders))]
+    public void AProviderFinalizedAfterItsControlDroppedTheConnectionThrowsNothing(string providerName)
+    {
+        var providerType = Forms.GetType(providerName, true);
+        var eventInterface = providerType.GetInterfaces().Single(i => i.IsDefined(typeof(ComEventInterfaceAttribute), false));
+        var source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+        var control = new NativeControl(source);
+        var provider = Provider<object>(eventInterface, control);
+        var add = eventInterface.GetMethods().First(m => m.Name.StartsWith("add_"));
+        add.Invoke(provider, new object[] { Recorder(add, new List<object[]>()) });
+        var iid = source.GUID;
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)control).FindConnectionPoint(ref iid, out var point);
+        point.Unadvise(1);
+
+        GC.SuppressFinalize(provider);
+        providerType.GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(provider, null);
     }
 }
